@@ -7,6 +7,7 @@ namespace Evnevo.PrivateService
     public enum PSErrCode : int
     {
         ServerError = -99,
+        unknownError = -1,
         OK = 0,
         NGExpiredTime = 1,
         NGBadRequest = 2,

@@ -59,7 +59,7 @@ namespace Evnevo.PrivateService.API
         var nvcfile = new NameValueCollection();
         nvc.Add("oss_type", oss_type);
         // oss送信方式
-        if (PSAuthorizedTypeManager.authorizedType == AuthorizedType.oss)
+        if (PSAuthorizedTypeManager.authorizedType == AuthorizedType.cert)
         {
           nvc.Add("id", Uri.EscapeDataString(Settings.id)); //uriで文字変換されてしまうのを防ぐ
           nvc.Add("corporate_number", Uri.EscapeDataString(corporate_number));

@@ -104,7 +104,7 @@ namespace Evnevo.PrivateService.API
 				NameValueCollection dic = new NameValueCollection();
 				NameValueCollection dic2 = new NameValueCollection();
 				dic.Add("oss_type", oss_type);
-				if (PSAuthorizedTypeManager.authorizedType == AuthorizedType.identification) {
+				if (PSAuthorizedTypeManager.authorizedType == AuthorizedType.cert) {
 					dic.Add("id", Uri.EscapeDataString(Settings.id));
 					dic.Add("corporate_number", Uri.EscapeDataString(corporate_number));
 				}

@@ -268,7 +268,7 @@ namespace Evnevo.CSAMED
         #endregion
 
         #region definitions
-        const string AES_KEY = "YOUR_AES_KEY";
+        internal const string AES_KEY = "YOUR_AES_KEY";
 
         string _ServiceSerial;
         string _ProductInfo;
@@ -650,7 +650,7 @@ namespace Evnevo.CSAMED
             Password = dlg.Password;
             _SCloudID = dlg.SCloudID;
 
-            if (dlg.TimeLimitFlg != Def.TERMSTATUS.NOLIMIT)
+            if (dlg.TimeLimitFlg != Def.TERMSTATUS.AVAILABLE)
             {
                 this.isNeedVUP = dlg.IsNeedVerUP;
 
@@ -687,7 +687,7 @@ namespace Evnevo.CSAMED
             Password = dlg.Password1;
             _SCloudID = dlg.SCloudID;
 
-            if (dlg.TimeLimitFlg != Def.TERMSTATUS.NOLIMIT)
+            if (dlg.TimeLimitFlg != Def.TERMSTATUS.AVAILABLE)
             {
                 this.isNeedVUP = dlg.IsNeedVerUP;
 

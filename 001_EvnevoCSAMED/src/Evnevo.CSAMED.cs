@@ -17,6 +17,7 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Configuration;
 using Newtonsoft.Json;
 using Evnevo.CSAMED.WebReference;
+using Evnevo.CSAMED.Helper;
 
 namespace Evnevo.CSAMED
 {
@@ -37,7 +38,7 @@ namespace Evnevo.CSAMED
 
             if (ch.SoapUrl.StartsWith("https://"))
             {
-                Mgrs.HTTPSAccessMgr.SetHTTPSSecurityMode();
+                Mgr.HTTPSAccessMgr.SetHTTPSSecurityMode();
             }
 
             return new CSAMS

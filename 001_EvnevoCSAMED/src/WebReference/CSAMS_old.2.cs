@@ -4,10 +4,6 @@ namespace Evnevo.CSAMED.WebReference {
     #pragma warning disable 1591
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="CSAMS_old", Namespace="http://tempuri.org/")]
     public partial class CSAMS_old : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

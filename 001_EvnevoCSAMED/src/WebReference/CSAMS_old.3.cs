@@ -7,10 +7,6 @@ namespace Evnevo.CSAMED.WebReference {
 
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="CSAMS_old", Namespace="http://tempuri.org/")]
     public partial class CSAMS_old : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

@@ -10,7 +10,7 @@ namespace Security.Tests
         {
             var config = new ConfigHelper();
             config.Load();
-            Assert.Equal("http://127.0.0.1:50181/CSAMS.asmx", config.SoapUrl);
+            Assert.Equal("http://127.0.0.1:50181/CSAMS.svc", config.SoapUrl);
             Assert.Equal(-1, config.SplitSize);
             Assert.True(config.Expect100Continue);
         }

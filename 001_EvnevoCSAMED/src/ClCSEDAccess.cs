@@ -519,7 +519,7 @@ namespace Evnevo.CSAMED
             string[] ResultExceptSerial = result.Length > 2 ? result[2].Split(new char[] { ':' }) : null;
             if (result.Length != 3)
             {
-                strRet = string.Format("999|異常終了|{0}", result);
+                strRet = string.Format("999|異常終了|{0}", szErrMsg);
                 return false;
             }
 

@@ -85,5 +85,10 @@ namespace Evnevo.CSAMED.WebReference {
     [System.SerializableAttribute()]
     [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Evnevo.WSPM")]
     public enum UserTyp {
+        /// <summary>
+        /// The default (0), the only value this library knows; XmlSerializer needs an enum with a
+        /// member to map the client at all.
+        /// </summary>
+        Normal,
     }
 }

@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using CsamsStub;
+using Evnevo.CSAMED;
+using Xunit;
+
+namespace Security.Tests
+{
+    /// <summary>The CSAMS stand-in on the address SADB.ini names, for every test of 001.</summary>
+    public class CsamsFixture : IDisposable
+    {
+        public readonly SoapHost Host = Program.StartFromSettings();
+
+        public void Dispose()
+        {
+            Host.Stop();
+        }
+
+        /// <summary>The seeded user whose term runs (SADB.ini's service), authenticated.</summary>
+        public static ClCSEDAccess Seeded()
+        {
+            var db = new ClCSEDAccess { SerialKey = "2010-0000-0000-0001", Password = "Seed@2026", ProductInfo = "sal00001" };
+            Assert.Equal("001|正常終了", db.Authenticate());
+            return db;
+        }
+
+        /// <summary>Adds a company and leaves it selected.</summary>
+        public static int NewCompany(ClCSEDAccess db, string name)
+        {
+            db.CompanyName = name;
+            db.PayYM = 202612;
+            Assert.Equal("001|正常終了", db.AddCompanyData());
+            return db.CompanyID;
+        }
+    }
+
+    [CollectionDefinition("csams")]
+    public class CsamsCollection : ICollectionFixture<CsamsFixture>
+    {
+    }
+
+    /// <summary>
+    /// Answers the dialogs that open on this thread's message loop while it is alive: each form
+    /// is handed to answer, which returns the DialogResult to close it with.
+    /// </summary>
+    public sealed class DialogAnswerer : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 200 };
+        public readonly List<Form> Seen = new List<Form>();
+
+        public DialogAnswerer(Func<Form, DialogResult> answer)
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !Seen.Contains(f)).ToList())
+                {
+                    Seen.Add(form);
+                    form.DialogResult = answer(form);
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+}

@@ -43,7 +43,8 @@ namespace Security.Tests
 
     /// <summary>
     /// Answers the dialogs that open on this thread's message loop while it is alive: each form
-    /// is handed to answer, which returns the DialogResult to close it with.
+    /// is handed to answer, which may work its controls and returns the DialogResult to close it
+    /// with (None leaves it as it is).
     /// </summary>
     public sealed class DialogAnswerer : IDisposable
     {
@@ -57,7 +58,15 @@ namespace Security.Tests
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !Seen.Contains(f)).ToList())
                 {
                     Seen.Add(form);
-                    form.DialogResult = answer(form);
+                    // Outside the Tick, so that a message box the answer opens is answered too.
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        DialogResult result = answer(form);
+                        if (result != DialogResult.None)
+                        {
+                            form.DialogResult = result;
+                        }
+                    }));
                 }
             };
             timer.Start();
@@ -66,6 +75,18 @@ namespace Security.Tests
         public void Dispose()
         {
             timer.Dispose();
+        }
+
+        /// <summary>The text of a message box (Mono's MessageBoxForm), or null for another form.</summary>
+        public static string MessageText(Form form)
+        {
+            var field = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return field == null ? null : (string)field.GetValue(form);
+        }
+
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
         }
     }
 }

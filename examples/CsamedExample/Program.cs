@@ -3,6 +3,7 @@
 // Usage: CsamedExample <file to put in the cabinet>
 using System;
 using System.IO;
+using System.Windows.Forms;
 using Evnevo.CSAMED;
 
 class Program
@@ -10,7 +11,8 @@ class Program
     [STAThread]
     static void Main(string[] args)
     {
-        ICSEDAccess db = new ClCSEDAccess { SerialKey = "2010-0000-0000-0001", Password = "Seed@2026", ProductInfo = "sal00001", BSymbol = "SAL" };
+        var host = new Form();   // the host's window, which owns the library's dialogs
+        ICSEDAccess db = new ClCSEDAccess { ParentWnd = (long)host.Handle, SerialKey = "2010-0000-0000-0001", Password = "Seed@2026", ProductInfo = "sal00001", BSymbol = "SAL" };
         Console.WriteLine("Authenticate: " + db.Authenticate() + " (service serial " + db.ServiceSerial + ")");
 
         db.CompanyName = "青葉商事 本社"; db.Biko = "example"; db.PayYM = 202612;

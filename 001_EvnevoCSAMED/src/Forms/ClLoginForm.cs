@@ -373,11 +373,11 @@ namespace Evnevo.CSAMED.Forms
         {
             get
             {
-                return AESEncrypt.EncryptString(this.l_szPassword, "PASSWORD_ENCRYPTION_KEY");
+                return AESEncrypt.EncryptString(this.l_szPassword, ClCSEDAccess.AES_KEY);
             }
             set
             {
-                this.l_szPassword = AESEncrypt.DecryptString(value, "PASSWORD_ENCRYPTION_KEY");
+                this.l_szPassword = AESEncrypt.DecryptString(value, ClCSEDAccess.AES_KEY);
             }
         }
 

@@ -72,6 +72,23 @@ namespace Security.Tests
         }
 
         [Fact]
+        public void S010StorageFullShowsTheLinkMessageAndStopsTheUpload()
+        {
+            ClCSEDAccess db = Access("2080000000000008", "Seed@2026");
+            int id = CsamsFixture.NewCompany(db, "容量");
+            string path = Path.Combine(Path.GetTempPath(), "full.pdf");
+            File.WriteAllBytes(path, new byte[2000]);
+            db.FromFilePath = path;
+            db.FileName = "full.pdf";
+            db.FileInfo = "";
+            db.ReservationListNo = "";
+            Assert.Equal("002|処理中断", db.SendFileCabinet());
+            FileCabinetDataStruct[] files;
+            Assert.Equal("001|正常終了", db.GetFileCabinetList("", out files));
+            Assert.Null(files);
+        }
+
+        [Fact]
         public void AnUnknownSerialOpensTheLoginDialogWhoseLoginIsKept()
         {
             ClCSEDAccess db = Access("2059999999999999", "Nope@2026");

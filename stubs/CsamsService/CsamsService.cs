@@ -511,8 +511,9 @@ namespace CsamsStub
         }
 
         /// <summary>
-        /// Takes part nIndex of nMax of a file; part 1 starts the file anew. When the last part has
-        /// come the parts are joined, and the whole must be FileSize bytes.
+        /// Takes part nIndex of nMax of a file; part 1 starts the file anew. A part that would
+        /// take the user's files past their storage is refused (S010). When the last part has come
+        /// the parts are joined, and the whole must be FileSize bytes.
         /// </summary>
         [SoapDocumentMethod("http://tempuri.org/ICSAMS/SendFileCabinet", RequestNamespace = Tns, ResponseNamespace = Tns, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         [return: XmlElement(IsNullable = true)]
@@ -535,6 +536,11 @@ namespace CsamsStub
                     return Ng(szSerialKey, "M091:分割番号が正しくありません");
                 }
                 CabinetFile file = FindFile(a, szProductInfo, nFileType, nCompanyID, nShainID, szFileName);
+                long used = a.Files.Where(f => nIndex > 1 || f != file).Sum(f => f.Data != null ? f.Data.LongLength : f.Parts.Where(p => p != null).Sum(p => p.LongLength));
+                if (used + byFileData.Length > a.Storage)
+                {
+                    return Ng(szSerialKey, "S010");
+                }
                 if (nIndex == 1)
                 {
                     a.Files.Remove(file);

@@ -15,12 +15,12 @@ namespace CsamsStub
             Thread.Sleep(Timeout.Infinite);
         }
 
-        /// <summary>Loads the seed and starts the service as CsamsStub.exe.config sets it (Prefix, DataFolder, FreeTermDays).</summary>
+        /// <summary>Loads the seed and starts the service as CsamsStub.exe.config sets it (Prefix, DataFolder, FreeTermDays, StorageBytes).</summary>
         public static SoapHost StartFromSettings()
         {
             string exe = typeof(Program).Assembly.Location;
             var conf = ConfigurationManager.OpenExeConfiguration(exe).AppSettings.Settings;
-            Store.Load(Path.Combine(Path.GetDirectoryName(exe), conf["DataFolder"].Value), int.Parse(conf["FreeTermDays"].Value));
+            Store.Load(Path.Combine(Path.GetDirectoryName(exe), conf["DataFolder"].Value), int.Parse(conf["FreeTermDays"].Value), long.Parse(conf["StorageBytes"].Value));
             var host = new SoapHost(conf["Prefix"].Value, new CsamsService());
             host.Start();
             return host;

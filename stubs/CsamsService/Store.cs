@@ -18,6 +18,8 @@ namespace CsamsStub
         public SCloudUserStruct Info;
         public DateTime TermEnd;
         public bool Paid;
+        /// <summary>Bytes of cabinet files the user may keep.</summary>
+        public long Storage;
 
         public readonly List<CompanyHaishinStruct> Companies = new List<CompanyHaishinStruct>();
         public readonly List<InputUserHaishinStruct> Staff = new List<InputUserHaishinStruct>();
@@ -71,10 +73,14 @@ namespace CsamsStub
         /// <summary>Days of the free term a newly registered user gets.</summary>
         public static int FreeTermDays;
 
-        public static void Load(string folder, int freeTermDays)
+        /// <summary>Storage a newly registered user gets.</summary>
+        public static long StorageBytes;
+
+        public static void Load(string folder, int freeTermDays, long storageBytes)
         {
             dataFolder = folder;
             FreeTermDays = freeTermDays;
+            StorageBytes = storageBytes;
             foreach (string line in File.ReadAllLines(DataPath("seed.txt")))
             {
                 string[] f = line.Split('\t');
@@ -87,6 +93,7 @@ namespace CsamsStub
                     Account a = NewAccount(new SCloudUserStruct { SerialKey = f[1], Password = f[2], Company = f[3], Name = f[4], Tel = f[5], Mail = f[6] });
                     a.TermEnd = DateTime.Parse(f[7]).AddDays(1);
                     a.Paid = f[8] == "1";
+                    a.Storage = long.Parse(f[9]);
                 }
             }
         }
@@ -107,6 +114,7 @@ namespace CsamsStub
                 CurrentSerial = info.SerialKey,
                 Password = info.Password,
                 Info = info,
+                Storage = StorageBytes,
             };
             Accounts.Add(a);
             Link(info.SerialKey, a);

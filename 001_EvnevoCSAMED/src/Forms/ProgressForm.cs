@@ -69,7 +69,6 @@ namespace Evnevo.CSAMED.Forms
         {
             if (e.Error != null)
             {
-                this.Result = new ProgressResult { Err = string.Format("999|異常終了|{0}", e.Error.Message) };
                 this.DialogResult = DialogResult.Abort;
             }
             else if (e.Cancelled)

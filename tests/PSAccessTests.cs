@@ -171,8 +171,8 @@ namespace Security.Tests
             fx.Server.Stop();
             try
             {
-                PSAuthProviderInfo provider;
-                Assert.Equal(PSErrCode.NGExpiredTime, ps.GetProvider(Defines.AUMETHOD_CERT, Corp, "", out provider, out log));
+                PSReferenceNumberInfo reference;
+                Assert.Equal(PSErrCode.NGExpiredTime, ps.GetReferenceNumber("T0001", out reference, out log));
             }
             finally
             {

@@ -27,6 +27,8 @@ namespace FilingApiStub
         private readonly string password;
         private readonly object gate = new object();
         private readonly Dictionary<string, string> representatives = new Dictionary<string, string>();
+        // provider access key → the redirect_url its GetProvider gave
+        private readonly Dictionary<string, string> providerRedirects = new Dictionary<string, string>();
         private readonly List<AppSet> sets = new List<AppSet>();
         private readonly Dictionary<string, AppSet> byTemporary = new Dictionary<string, AppSet>();
         private int counter;
@@ -88,6 +90,12 @@ namespace FilingApiStub
                 status = 500;
                 body = Fail("InternalServerError", "システム障害:" + ex.Message, path);
             }
+            if (status == 302)
+            {
+                ctx.Response.Redirect((string)body);
+                ctx.Response.Close();
+                return;
+            }
             byte[] data = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(body));
             ctx.Response.StatusCode = status;
             ctx.Response.ContentType = "application/json; charset=utf-8";
@@ -100,6 +108,14 @@ namespace FilingApiStub
             if (api == "accounts/authenticate_provider")
             {
                 return AuthenticateProvider(req.QueryString, self, out body);
+            }
+            if (api == "accounts/gbiz_id/authenticate_user")
+            {
+                return SignInGbizId(req.QueryString["access_key"] ?? string.Empty, out body);
+            }
+            if (api == "accounts/gbiz_id/signed_in")
+            {
+                return SignedInPage(req.QueryString["access_key"] ?? string.Empty, out body);
             }
             Form form = req.HttpMethod == "POST" ? Form.Parse(req) : new Form();
             if (api == "accounts/cert/authenticate_user")
@@ -156,6 +172,7 @@ namespace FilingApiStub
                 return BadRequest(self, out body, "E0004", "corporate_numberは13桁の数字です");
             }
             string key = NewKey(id);
+            providerRedirects[key] = query["redirect_url"] ?? string.Empty;
             body = new { metadata = new { title = "OK", detail = "プロバイダ認証完了" }, _links = Links(self), result = new { access_key = key } };
             return 200;
         }
@@ -179,6 +196,38 @@ namespace FilingApiStub
             }
             string userKey = NewKey(form.Field("mail_address"));
             body = new { metadata = new { title = "OK", detail = "利用者認証完了" }, _links = Links(self), result = new { access_key = userKey } };
+            return 200;
+        }
+
+        /// <summary>
+        /// The gBizID sign-in, reached in the browser: no login page and no account check. A provider
+        /// key it issued gets a user access key, sent to the provider's redirect_url, or without one
+        /// to the signed_in page; any other key is sent to that page, which then answers 403.
+        /// </summary>
+        private int SignInGbizId(string providerKey, out object body)
+        {
+            string redirect;
+            string page = Prefix + Root + "accounts/gbiz_id/signed_in?redirect_url=none";
+            if (!providerRedirects.TryGetValue(providerKey, out redirect))
+            {
+                body = page + "&status=403";
+                return 302;
+            }
+            string userKey = NewKey("gBizID利用者");
+            body = redirect.Length == 0 ? page + "&access_key=" + userKey
+                : redirect + (redirect.Contains("?") ? "&" : "?") + "detail=" + Uri.EscapeDataString("正常発行されました") + "&access_key=" + userKey;
+            return 302;
+        }
+
+        private int SignedInPage(string userKey, out object body)
+        {
+            string self = Root + "accounts/gbiz_id/authenticate_user";
+            if (!representatives.ContainsKey(userKey) || providerRedirects.ContainsKey(userKey))
+            {
+                body = Fail("403 Forbidden", "アクセス拒否", self);
+                return 200;
+            }
+            body = new { metadata = new { title = "申請者認証（GビジネスID）", detail = "正常発行されました。" }, _links = Links(self), result = new { access_key = userKey } };
             return 200;
         }
 
@@ -238,6 +287,7 @@ namespace FilingApiStub
                 Procedure old = set.Procedures.FirstOrDefault(o => o.Name == p.Name);
                 if (old == null)
                 {
+                    p.Code = (set.Procedures.Count + 1).ToString("D3");
                     p.Transmitted = now;
                     set.Procedures.Add(p);
                 }

@@ -179,11 +179,11 @@ namespace Evnevo.PrivateService.API
 			}
 			request.ContentType = "multipart/form-data;boundary=" + boundary;
 
+			Stream postDataStream = request.GetRequestStream();
+
 			HttpWebResponse response = null;
 			try
 			{
-				Stream postDataStream = request.GetRequestStream();
-
 				// バイナリデータをPOST送信する準備をする
 
 				if (values != null)

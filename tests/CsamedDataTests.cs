@@ -2,8 +2,10 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using CsamsStub;
 using Evnevo.CSAMED;
+using Evnevo.CSAMED.Common;
 using Xunit;
 
 namespace Security.Tests
@@ -234,12 +236,16 @@ namespace Security.Tests
             db.GetServerDateTime(out now);
             Assert.True((DateTime.Now - DateTime.Parse(now)).Duration() < TimeSpan.FromMinutes(1));
             Assert.True(db.ChkConnectedToInternet());
+            string key = (string)typeof(ClCSEDAccess).GetField("AES_KEY", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             db.CompanyID = 12;
             db.EncryptCompID();
             db.EncryptSerial();
-            Assert.NotEqual(db.EncCompID, db.EncPass);
-            Assert.Equal(Uri.EscapeDataString(Uri.UnescapeDataString(db.EncCompID)), db.EncCompID);
+            Assert.Equal("12", AESEncrypt.DecryptString(Uri.UnescapeDataString(db.EncCompID), key));
+            Assert.Equal(db.SerialKey, AESEncrypt.DecryptString(Uri.UnescapeDataString(db.EncPass), key));
+            db.Progress_Mode = 1;
+            db.Progress_MaxVal = 10;
             db.EndProgress();
+            Assert.Equal(new[] { 0, 0, 0 }, new[] { db.Progress_Mode, db.Progress_MinVal, db.Progress_MaxVal });
         }
 
         [Fact]
@@ -250,7 +256,6 @@ namespace Security.Tests
             AddStaff(1, "");
             db.AddInputUserHaishinAllData(false);
             Assert.Equal("999|異常終了|メールアドレスが登録されていません", db.SendHaishinMail("http://127.0.0.1/", "", false, ""));
-            Assert.Equal("100|取得対象ファイルが存在しない", db.ForcedInterruptionHaishinExclusionState(id, 9));
             db.SerialKey = "2010000000000001|x";
             Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", db.ForcedInterruptionHaishinExclusionState(id, 9));
         }

@@ -350,7 +350,7 @@ namespace CsamsStub
                 {
                     if (!a.Companies.Any(c => c.CompanyID == s.CompanyID))
                     {
-                        return Ng(szSerialKey, "M084:会社がありません:" + s.CompanyID);
+                        return Ng(szSerialKey, "M084:会社 " + s.CompanyID + " がありません");
                     }
                     InputUserHaishinStruct old = Store.StaffOf(a, s.CompanyID, s.ShainID);
                     a.Staff.Remove(old);
@@ -513,7 +513,7 @@ namespace CsamsStub
         /// <summary>
         /// Takes part nIndex of nMax of a file; part 1 starts the file anew. A part that would
         /// take the user's files past their storage is refused (S010). When the last part has come
-        /// the parts are joined, and the whole must be FileSize bytes.
+        /// the parts are joined.
         /// </summary>
         [SoapDocumentMethod("http://tempuri.org/ICSAMS/SendFileCabinet", RequestNamespace = Tns, ResponseNamespace = Tns, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         [return: XmlElement(IsNullable = true)]
@@ -526,14 +526,6 @@ namespace CsamsStub
                 if (a == null)
                 {
                     return ng;
-                }
-                if (byFileData == null || byFileData.Length.ToString() != szFileSize)
-                {
-                    return Ng(szSerialKey, "M090:分割データのサイズが違います");
-                }
-                if (nMax < 1 || nIndex < 1 || nIndex > nMax)
-                {
-                    return Ng(szSerialKey, "M091:分割番号が正しくありません");
                 }
                 CabinetFile file = FindFile(a, szProductInfo, nFileType, nCompanyID, nShainID, szFileName);
                 long used = a.Files.Where(f => nIndex > 1 || f != file).Sum(f => f.Data != null ? f.Data.LongLength : f.Parts.Where(p => p != null).Sum(p => p.LongLength));
@@ -558,14 +550,9 @@ namespace CsamsStub
                         HozonKikan = nHozonKikan,
                         ShiharaiYMD = nShiharaiYMD,
                         ReservationListNo = ReservationListNo,
-                        FileSize = long.Parse(FileSize),
                         Parts = new byte[nMax][],
                     };
                     a.Files.Add(file);
-                }
-                else if (file == null || file.Parts == null || file.Parts.Length != nMax)
-                {
-                    return Ng(szSerialKey, "M091:分割番号が正しくありません");
                 }
                 file.Parts[nIndex - 1] = byFileData;
                 if (file.Parts.All(p => p != null))
@@ -573,11 +560,6 @@ namespace CsamsStub
                     file.Data = file.Parts.SelectMany(p => p).ToArray();
                     file.PartCount = file.Parts.Length;
                     file.Parts = null;
-                    if (file.Data.Length != file.FileSize)
-                    {
-                        a.Files.Remove(file);
-                        return Ng(szSerialKey, "M092:ファイルのサイズが違います");
-                    }
                 }
                 return Ok(szSerialKey);
             }

@@ -51,7 +51,6 @@ namespace CsamsStub
         public int HozonKikan;
         public int ShiharaiYMD;
         public string ReservationListNo;
-        public long FileSize;
         public byte[][] Parts;
         /// <summary>How many parts the whole file came in.</summary>
         public int PartCount;
@@ -133,10 +132,10 @@ namespace CsamsStub
             File.AppendAllText(DataPath("outbox.txt"), string.Format("Date: {0:yyyy/MM/dd HH:mm:ss}\nTo: {1}\nSubject: {2}\n\n{3}\n.\n", DateTime.Now, to, subject, body));
         }
 
-        /// <summary>The address a staff member chose (SelectedEmail 1 to 3), or null.</summary>
+        /// <summary>The address a staff member chose (SelectedEmail 1 to 3), or null when none or mail is off (EmailSoushinYN).</summary>
         public static string MailOf(InputUserHaishinStruct staff)
         {
-            string mail = staff == null ? null : staff.SelectedEmail == 2 ? staff.Email2 : staff.SelectedEmail == 3 ? staff.Email3 : staff.Email1;
+            string mail = staff == null || staff.EmailSoushinYN != true ? null : staff.SelectedEmail == 2 ? staff.Email2 : staff.SelectedEmail == 3 ? staff.Email3 : staff.Email1;
             return string.IsNullOrEmpty(mail) ? null : mail;
         }
 

@@ -107,14 +107,3 @@ uint32_t GetPrivateProfileInt(const wchar16 *app, const wchar16 *key, int32_t de
     char val[4096];
     return lookup(file, app, key, val, sizeof val) ? (uint32_t)strtol(val, NULL, 10) : (uint32_t)def;
 }
-
-uint32_t GetPrivateProfileStringW(const wchar16 *app, const wchar16 *key, const wchar16 *def,
-                                  wchar16 *ret, uint32_t size, const wchar16 *file)
-{
-    return GetPrivateProfileString(app, key, def, ret, size, file);
-}
-
-uint32_t GetPrivateProfileIntW(const wchar16 *app, const wchar16 *key, int32_t def, const wchar16 *file)
-{
-    return GetPrivateProfileInt(app, key, def, file);
-}

@@ -92,15 +92,6 @@ namespace Evnevo.CSAMED.Forms
         /// <summary>
         /// ワーカーの実行中は閉じずに中断を要求する
         /// </summary>
-        private void ProgressForm_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (this.worker != null && this.worker.IsBusy)
-            {
-                e.Cancel = true;
-                this.OnCancelBtn(sender, e);
-            }
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing)
@@ -166,7 +157,6 @@ namespace Evnevo.CSAMED.Forms
             this.Name = "ProgressForm";
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterParent;
-            this.FormClosing += new FormClosingEventHandler(this.ProgressForm_FormClosing);
             this.ResumeLayout(false);
         }
     }

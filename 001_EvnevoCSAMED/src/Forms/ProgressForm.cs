@@ -89,9 +89,6 @@ namespace Evnevo.CSAMED.Forms
             this.lblMessage.Text = "処理を中断しています...";
         }
 
-        /// <summary>
-        /// ワーカーの実行中は閉じずに中断を要求する
-        /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing)

@@ -166,6 +166,21 @@ namespace Security.Tests
         }
 
         [Fact]
+        public void AWrongSecurityCodeFailsInitiate()
+        {
+            Assert.ThrowsAny<Exception>(() => new PSAccess().Initiate("wrong-security-code"));
+        }
+
+        [Fact]
+        public void TheSignInRedirectsErrorCodesAreKept()
+        {
+            PSGbizIdAuthUserInfo json;
+            new PSRedirectInfo("http://127.0.0.1/back?error_code=E1001&error_message=x", out json);
+            Assert.Equal(1, json.errorCount);
+            Assert.Equal("E1001", json.gbizAuthUserErrors[0].code);
+        }
+
+        [Fact]
         public void NoServerMeansExpiredTime()
         {
             fx.Server.Stop();
@@ -173,6 +188,8 @@ namespace Security.Tests
             {
                 PSReferenceNumberInfo reference;
                 Assert.Equal(PSErrCode.NGExpiredTime, ps.GetReferenceNumber("T0001", out reference, out log));
+                PSAuthProviderInfo provider;
+                Assert.Equal(PSErrCode.NGExpiredTime, ps.GetProvider(Defines.AUMETHOD_CERT, Corp, "", out provider, out log));
             }
             finally
             {

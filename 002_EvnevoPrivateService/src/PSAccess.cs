@@ -26,8 +26,7 @@ namespace Evnevo.PrivateService
         /// <param name="securityCode"></param>
         public void Initiate(string securityCode)
         {
-            // Any exception, bad security code or failed config included, is swallowed, so the
-            // caller gets no signal that setup failed.
+            // Any exception, bad security code or failed config included, goes on to the caller.
             try
             {
                 /* for 独自コンポーネント(PassProtect)から呼出 */
@@ -52,6 +51,7 @@ namespace Evnevo.PrivateService
             }
             catch
             {
+                throw;
             }
         }
 

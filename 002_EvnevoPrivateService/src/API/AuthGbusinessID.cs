@@ -67,6 +67,7 @@ namespace Evnevo.PrivateService.API
         // 結果取得
         string result = string.Empty;
         result = frm.result;
+        frm.Dispose();
 
         if (!string.IsNullOrEmpty(result))
         {

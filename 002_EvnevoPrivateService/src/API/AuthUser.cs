@@ -86,10 +86,10 @@ namespace Evnevo.PrivateService.API
         //  List<byte>コンバート
         List<byte> signedInfoPlusHashDigest = new List<byte>(hashDigest);
         List<byte> digestInfoHeaderPlusHashDigest = new List<byte>(digestInfoHeader);
-        //  署名データにDER形式ヘッダーを足す
-        signedInfoPlusHashDigest.AddRange(digestInfoHeaderPlusHashDigest);
+        //  DER形式ヘッダーに署名データを足す
+        digestInfoHeaderPlusHashDigest.AddRange(signedInfoPlusHashDigest);
         //  byte[]コンバート
-        byte[] digestInfo = signedInfoPlusHashDigest.ToArray();
+        byte[] digestInfo = digestInfoHeaderPlusHashDigest.ToArray();
 
         // RSACryptoServiceProvider インスタンス化
         RSACryptoServiceProvider rsa = new RSACryptoServiceProvider();

@@ -86,8 +86,8 @@ namespace Evnevo.PrivateService.API
                         };
           var buf = new List<byte>(hash);
           var tmpList = new List<byte>(digestInfo);
-          buf.AddRange(tmpList);
-          var deolden = buf.ToArray();
+          tmpList.AddRange(buf);
+          var deolden = tmpList.ToArray();
           // 公開鍵を取得
           var rsaPKey = new RSACryptoServiceProvider();
           var storage = rsaPKey.Encrypt(deolden, false);

@@ -89,9 +89,9 @@ namespace Evnevo.PrivateService.API
 
           if (resJson.results.Count > 0)
           {
-            var docAppResult = new PSDocumentAppResult();
             foreach (var item in resJson.results)
             {
+              var docAppResult = new PSDocumentAppResult();
               docAppResult.file_name = item.file_name;
               docAppResult.file_content = item.file_content;
               docAppResult.verify_sign = item.verify_sign;

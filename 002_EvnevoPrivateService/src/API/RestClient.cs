@@ -179,18 +179,18 @@ namespace Evnevo.PrivateService.API
 			}
 			request.ContentType = "multipart/form-data;boundary=" + boundary;
 
-			Stream postDataStream = request.GetRequestStream();
-
 			HttpWebResponse response = null;
 			try
 			{
+				Stream postDataStream = request.GetRequestStream();
+
 				// バイナリデータをPOST送信する準備をする
 
 				if (values != null)
 				{
 					foreach (var key in values.Keys)
 					{
-						byte[] firstData = Encoding.ASCII.GetBytes(string.Format("{0}", String.Format(_FIELDTEMPLATE, key, values[key.ToString()])));
+						byte[] firstData = Encoding.UTF8.GetBytes(string.Format("{0}", String.Format(_FIELDTEMPLATE, key, values[key.ToString()])));
 
 						postDataStream.Write(boundaryBytes, 0, boundaryBytes.Length);
 						postDataStream.Write(firstData, 0, firstData.Length);

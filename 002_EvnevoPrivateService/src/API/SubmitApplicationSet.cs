@@ -118,8 +118,8 @@ namespace Evnevo.PrivateService.API
 					byte[] sigByte = new byte[] { 0x30, 0x31, 0x30, 0x0d, 0x06, 0x09, 0x60, 0x86, 0x48, 0x01, 0x65, 0x03, 0x04, 0x02, 0x01, 0x05, 0x00, 0x04, 0x20 };
 					List<byte> ts = new List<byte>(hashValue);
 					List<byte> encSigTar = new List<byte>(sigByte);
-					ts.AddRange(encSigTar);
-					byte[] tarBytes = ts.ToArray();
+					encSigTar.AddRange(ts);
+					byte[] tarBytes = encSigTar.ToArray();
 					RSACryptoServiceProvider rsa = new RSACryptoServiceProvider();
 					byte[] encBytes = rsa.Encrypt(tarBytes, false);
 					DIgest_base64 = Convert.ToBase64String(encBytes);

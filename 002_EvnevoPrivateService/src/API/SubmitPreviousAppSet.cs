@@ -61,8 +61,8 @@ namespace Evnevo.PrivateService.API
 
                     List<byte> mas = new List<byte>(hashData);
                     List<byte> subAlg = new List<byte>(datasn);
-                    mas.AddRange(subAlg);
-                    byte[] source = mas.ToArray();
+                    subAlg.AddRange(mas);
+                    byte[] source = subAlg.ToArray();
                     RSACryptoServiceProvider rsacsp = new RSACryptoServiceProvider();
                     byte[] sig = rsacsp.Encrypt(source, false);
 

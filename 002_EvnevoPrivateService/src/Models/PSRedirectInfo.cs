@@ -63,6 +63,8 @@ namespace Evnevo.PrivateService.Models
                     }
                 }
             }
+            json.gbizAuthUserErrors = errorsList.ToArray();
+            json.errorCount = errorsList.Count;
         }
     }
 }

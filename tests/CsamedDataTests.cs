@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
+using System.Threading.Tasks;
 using CsamsStub;
 using Evnevo.CSAMED;
 using Evnevo.CSAMED.Common;
@@ -258,6 +259,9 @@ namespace Security.Tests
             Assert.Equal("999|異常終了|メールアドレスが登録されていません", db.SendHaishinMail("http://127.0.0.1/", "", false, ""));
             db.SerialKey = "2010000000000001|x";
             Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", db.ForcedInterruptionHaishinExclusionState(id, 9));
+            Task<string> retried = Task.Run(() => db.Authenticate());
+            Assert.True(retried.Wait(10000));
+            Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", retried.Result);
         }
     }
 }

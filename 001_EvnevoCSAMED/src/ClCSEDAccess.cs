@@ -517,10 +517,10 @@ namespace Evnevo.CSAMED
 
             string[] result = szErrMsg.Split(new char[] { '|' });
             string[] ResultExceptSerial = result.Length > 2 ? result[2].Split(new char[] { ':' }) : null;
-            if (result.Length != 3)
+            if (result.Length != 3 || (result[0] != "OK" && result[0] != "NG"))
             {
                 strRet = string.Format("999|異常終了|{0}", szErrMsg);
-                return false;
+                return true;
             }
 
             if (result[0] == "OK")
@@ -546,7 +546,7 @@ namespace Evnevo.CSAMED
                 }
                 else
                 {
-                    strRet = string.Format("999|異常終了|{0}", ResultExceptSerial[1]);
+                    strRet = string.Format("999|異常終了|{0}", ResultExceptSerial.Length == 2 ? ResultExceptSerial[1] : "アプリケーションエラーが発生しました。\r\nしばらく経ってから再度実行してください。");
                 }
                 return true;
             }
@@ -1582,7 +1582,7 @@ namespace Evnevo.CSAMED
                             cancelable.ThrowCancelledException();
                         }
 
-                        var ret = this._DoRsltProc(szErrMsg, out szErrMsg) == false || szErrMsg == "002|処理中断";
+                        var ret = this._DoRsltProc(szErrMsg, out szErrMsg) == false || szErrMsg == "002|処理中断" || szErrMsg.StartsWith("999|異常終了");
 
                         if (ret)
                         {

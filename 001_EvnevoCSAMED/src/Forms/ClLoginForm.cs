@@ -126,7 +126,7 @@ namespace Evnevo.CSAMED.Forms
                 {
                     return true;
                 }
-                strRet = string.Format("999|異常終了|{0}", strArray2[1]);
+                strRet = string.Format("999|異常終了|{0}", strArray2.Length > 1 ? strArray2[1] : strArray[2]);
                 iconMessageBox = MessageBoxIcon.Exclamation;
                 return true;
             }
@@ -176,7 +176,7 @@ namespace Evnevo.CSAMED.Forms
                         this.txtSerial.Focus();
                         return false;
                     }
-                    strRet = string.Format("アプリケーションエラーが発生しました。{0}", strArray2[1]);
+                    strRet = string.Format("アプリケーションエラーが発生しました。{0}", strArray2.Length > 1 ? strArray2[1] : strArray[2]);
                     iconMessageBox = MessageBoxIcon.Hand;
                     return true;
                 }
@@ -595,7 +595,16 @@ namespace Evnevo.CSAMED.Forms
                         };
 
                         //一致しない場合はシリアル情報を更新する
-                        strRet = oWebSvc.AddUser(oUserInfo, "更新", ref this.l_sCloudID);
+                        try
+                        {
+                            strRet = oWebSvc.AddUser(oUserInfo, "更新", ref this.l_sCloudID);
+                        }
+                        catch (Exception ex)
+                        {
+                            strRet = string.Format("999|異常終了|{0}", ex.Message);
+                            MessageBox.Show(strRet, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return;
+                        }
 
                         string[] arrErrMsg = strRet.Split('|');
 

@@ -250,7 +250,7 @@ namespace Security.Tests
         }
 
         [Fact]
-        public void ReplyCodesBecomeResultStrings()
+        public async Task ReplyCodesBecomeResultStrings()
         {
             int id = CsamsFixture.NewCompany(db, "応答");
             db.ClearList();
@@ -260,8 +260,8 @@ namespace Security.Tests
             db.SerialKey = "2010000000000001|x";
             Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", db.ForcedInterruptionHaishinExclusionState(id, 9));
             Task<string> retried = Task.Run(() => db.Authenticate());
-            Assert.True(retried.Wait(10000));
-            Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", retried.Result);
+            Assert.Same(retried, await Task.WhenAny(retried, Task.Delay(10000)));
+            Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", await retried);
         }
     }
 }

@@ -262,6 +262,17 @@ namespace Security.Tests
             Task<string> retried = Task.Run(() => db.Authenticate());
             Assert.Same(retried, await Task.WhenAny(retried, Task.Delay(10000)));
             Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", await retried);
+            CompanyEDDataStruct[] companies;
+            InputUserHaishinDataStruct[] staff;
+            HaiShinDateTimeDataStruct[] dates;
+            HaishinExclusionStateDataStruct[] states;
+            string name, biko;
+            Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", db.GetCompanyHaishinDataList(out companies));
+            Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", db.GetInputUserHaishinDataList(id, out staff));
+            Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", db.GetCabinetInfoDatetimeList(out dates));
+            Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", db.GetCompanyDataByID(id, out name, out biko));
+            Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", db.GetHaishinExclusionStateData(id, 1, out states));
+            Assert.Null(companies ?? (object)staff ?? (object)dates ?? states);
         }
     }
 }

@@ -440,7 +440,7 @@ namespace Evnevo.CSAMED
                 bIsRegNew = (OldSerial != SerialKey) || (OldPass != Password);
             }
             while( !_DoRsltProc(szErrMsg, out szErrMsg, 
-				string.Format("　　会社名　　　　　：{0}\r\n　　氏名　　　　　　：{1}\r\n　　シリアルナンバー：{2}\r\n\r\n上記利用者で「ソリマチ安心データバンク」を利用する場合は「はい」を、別の利用者で利用する場合は「いいえ」を選択してください。\r\n利用しない場合は「キャンセル」を選択してください。", structUser.Company, structUser.Name, SerialKey), bIsRegNew));
+				string.Format("　　会社名　　　　　：{0}\r\n　　氏名　　　　　　：{1}\r\n　　シリアルナンバー：{2}\r\n\r\n上記利用者で「ソリマチ安心データバンク」を利用する場合は「はい」を、別の利用者で利用する場合は「いいえ」を選択してください。\r\n利用しない場合は「キャンセル」を選択してください。", structUser?.Company, structUser?.Name, SerialKey), bIsRegNew));
 
             return (szErrMsg);
         }
@@ -1082,6 +1082,7 @@ namespace Evnevo.CSAMED
             }
             while (isRslt == false);
 
+            if (resultItem == null) return szErrMsg;
             foreach (WebReference.CompanyHaishinStruct itm in resultItem)
             {
                 CompanyEDDataStruct struc = new CompanyEDDataStruct();
@@ -1226,7 +1227,7 @@ namespace Evnevo.CSAMED
 			}
 			while (isRslt == false);
 
-            if (!string.IsNullOrEmpty(itm.CompanyName))
+            if (itm != null && !string.IsNullOrEmpty(itm.CompanyName))
             {
                 companyName = itm.CompanyName;
                 biko = itm.Biko;
@@ -1384,6 +1385,7 @@ namespace Evnevo.CSAMED
 			}
 			while (isRslt == false);
 
+            if (itm == null) return szErrMsg;
             foreach (WebReference.InputUserHaishinStruct _itm in itm)
             {
                 InputUserHaishinDataStruct struc = new InputUserHaishinDataStruct();
@@ -1474,7 +1476,7 @@ namespace Evnevo.CSAMED
             }
             while (isRslt == false);
 
-            if (!string.IsNullOrEmpty(itm.ServiceSerialNo))
+            if (itm != null && !string.IsNullOrEmpty(itm.ServiceSerialNo))
             {
                 HaishinExclusionStateDataStruct struc = new HaishinExclusionStateDataStruct();
                 struc.szPartitionKey = itm.ServiceSerialNo;
@@ -1520,6 +1522,7 @@ namespace Evnevo.CSAMED
             Bitmap bitmap = global::Evnevo.CSAMED.Properties.Resources.IconPDF;
             this._mem = new MemoryStream();
             bitmap.Save(this._mem, ImageFormat.Png);
+            bitmap.Dispose();
             string szErrMsg = string.Empty;
 
             szErrMsg = "キャビネットへファイルを保存しています...";
@@ -1904,6 +1907,7 @@ namespace Evnevo.CSAMED
             }
             while (this._DoRsltProc(szRetString, out szRetString) == false);
 
+            if (listResult == null) return szRetString;
             foreach (WebReference.CabinetInfoDateTimeStruct result in listResult)
             {
                 HaiShinDateTimeDataStruct struc = new HaiShinDateTimeDataStruct();

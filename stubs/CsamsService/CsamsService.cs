@@ -84,7 +84,7 @@ namespace CsamsStub
             {
                 string ng;
                 Account a = Auth(szSerialKey, szPassword, out ng);
-                userinfo = new SCloudUserStruct();
+                userinfo = null;
                 szReceivedSCloudID = szSCloudID;
                 if (a == null)
                 {
@@ -229,7 +229,7 @@ namespace CsamsStub
             {
                 string ng;
                 Account a = Auth(szSerialKey, szPassword, out ng);
-                lstCompany = a == null ? new CompanyHaishinStruct[0] : a.Companies.ToArray();
+                lstCompany = a == null ? null : a.Companies.ToArray();
                 return ng ?? Ok(szSerialKey);
             }
         }
@@ -324,7 +324,7 @@ namespace CsamsStub
                 string ng;
                 Account a = Auth(szSerialKey, szPassword, out ng);
                 int id = ToInt(szCompanyID);
-                companyStruc = (a == null ? null : a.Companies.FirstOrDefault(x => x.CompanyID == id)) ?? new CompanyHaishinStruct();
+                companyStruc = a == null ? null : a.Companies.FirstOrDefault(x => x.CompanyID == id) ?? new CompanyHaishinStruct();
                 return ng ?? (companyStruc.CompanyIDSpecified ? Ok(szSerialKey) : NotFound(szSerialKey));
             }
         }
@@ -402,7 +402,7 @@ namespace CsamsStub
                 string ng;
                 Account a = Auth(szSerialKey, szPassword, out ng);
                 int id = ToInt(szCompanyID);
-                lstInputUser = a == null ? new InputUserHaishinStruct[0] : a.Staff.Where(s => s.CompanyID == id).OrderBy(s => s.ShainID).ToArray();
+                lstInputUser = a == null ? null : a.Staff.Where(s => s.CompanyID == id).OrderBy(s => s.ShainID).ToArray();
                 return ng ?? Ok(szSerialKey);
             }
         }
@@ -441,7 +441,7 @@ namespace CsamsStub
             {
                 string ng;
                 Account a = Auth(szSerialKey, szPassword, out ng);
-                haishinExclusionState = new HaishinExclusionStateStruct();
+                haishinExclusionState = null;
                 int id = ToInt(szCompanyID);
                 if (a == null)
                 {
@@ -729,7 +729,7 @@ namespace CsamsStub
             {
                 string ng;
                 Account a = Auth(szSerialKey, szPassword, out ng);
-                lstCabinetInfo = a == null ? new CabinetInfoDateTimeStruct[0] : a.Files.Where(f => f.Data != null).GroupBy(f => f.CompanyID).OrderBy(g => g.Key)
+                lstCabinetInfo = a == null ? null : a.Files.Where(f => f.Data != null).GroupBy(f => f.CompanyID).OrderBy(g => g.Key)
                     .Select(g => new CabinetInfoDateTimeStruct { CompanyID = g.Key, CompanyIDSpecified = true, FileDate = g.Max(f => f.FileDate), FileDateSpecified = true }).ToArray();
                 return ng ?? Ok(szSerialKey);
             }

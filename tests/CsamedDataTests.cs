@@ -258,20 +258,21 @@ namespace Security.Tests
             db.AddInputUserHaishinAllData(false);
             Assert.Equal("999|異常終了|メールアドレスが登録されていません", db.SendHaishinMail("http://127.0.0.1/", "", false, ""));
             db.SerialKey = "2010000000000001|x";
-            Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", db.ForcedInterruptionHaishinExclusionState(id, 9));
+            const string failed = "999|異常終了|NG|2010000000000001|x|S002";
+            Assert.Equal(failed, db.ForcedInterruptionHaishinExclusionState(id, 9));
             Task<string> retried = Task.Run(() => db.Authenticate());
             Assert.Same(retried, await Task.WhenAny(retried, Task.Delay(10000)));
-            Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", await retried);
+            Assert.Equal(failed, await retried);
             CompanyEDDataStruct[] companies;
             InputUserHaishinDataStruct[] staff;
             HaiShinDateTimeDataStruct[] dates;
             HaishinExclusionStateDataStruct[] states;
             string name, biko;
-            Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", db.GetCompanyHaishinDataList(out companies));
-            Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", db.GetInputUserHaishinDataList(id, out staff));
-            Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", db.GetCabinetInfoDatetimeList(out dates));
-            Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", db.GetCompanyDataByID(id, out name, out biko));
-            Assert.Equal("999|異常終了|NG|2010000000000001|x|S002", db.GetHaishinExclusionStateData(id, 1, out states));
+            Assert.Equal(failed, db.GetCompanyHaishinDataList(out companies));
+            Assert.Equal(failed, db.GetInputUserHaishinDataList(id, out staff));
+            Assert.Equal(failed, db.GetCabinetInfoDatetimeList(out dates));
+            Assert.Equal(failed, db.GetCompanyDataByID(id, out name, out biko));
+            Assert.Equal(failed, db.GetHaishinExclusionStateData(id, 1, out states));
             Assert.Null(companies ?? (object)staff ?? (object)dates ?? states);
         }
     }

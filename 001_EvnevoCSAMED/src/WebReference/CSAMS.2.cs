@@ -12,330 +12,330 @@ namespace Evnevo.CSAMED.WebReference {
         /// <remarks/>
         public event GetSerialNoCompletedEventHandler GetSerialNoCompleted {
             // Delegate.Combine returns the other argument when one side is null. So the first
-            // handler added is stored as-is in dt, and each later handler is appended to the end
+            // handler added is stored as-is in getSerialNoCompleted, and each later handler is appended to the end
             // of the invocation list, which means handlers run in the order they were added.
             add {
                 // The cast is needed because Delegate.Combine returns System.Delegate. The result
-                // is a new delegate, so a copy of dt taken before this line still holds only the
+                // is a new delegate, so a copy of getSerialNoCompleted taken before this line still holds only the
                 // earlier handlers.
-                this.dt = ((GetSerialNoCompletedEventHandler)(System.Delegate.Combine(this.dt, value)));
+                this.getSerialNoCompleted = ((GetSerialNoCompletedEventHandler)(System.Delegate.Combine(this.getSerialNoCompleted, value)));
             }
             // Delegate.Remove takes out the last occurrence of the given handler's invocation
             // list. If that handler was never added, the list comes back unchanged, so detaching
             // an unknown handler does nothing and throws nothing.
             remove {
-                // When the last handler is removed, Delegate.Remove returns null. dt then goes
+                // When the last handler is removed, Delegate.Remove returns null. getSerialNoCompleted then goes
                 // back to null, the same state it had before anything subscribed.
-                this.dt = ((GetSerialNoCompletedEventHandler)(System.Delegate.Remove(this.dt, value)));
+                this.getSerialNoCompleted = ((GetSerialNoCompletedEventHandler)(System.Delegate.Remove(this.getSerialNoCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetMaxStorageVolCompletedEventHandler GetMaxStorageVolCompleted {
-            // Adding the same handler twice puts it in du twice, so it runs twice per completion.
+            // Adding the same handler twice puts it in getMaxStorageVolCompleted twice, so it runs twice per completion.
             // For example, add h, add h, remove h leaves a single h that still runs once.
             add {
-                // Passing null as value leaves du as it was, because Combine with one null
+                // Passing null as value leaves getMaxStorageVolCompleted as it was, because Combine with one null
                 // argument returns the other one.
-                this.du = ((GetMaxStorageVolCompletedEventHandler)(System.Delegate.Combine(this.du, value)));
+                this.getMaxStorageVolCompleted = ((GetMaxStorageVolCompletedEventHandler)(System.Delegate.Combine(this.getMaxStorageVolCompleted, value)));
             }
-            // Removing null also leaves du unchanged, because Delegate.Remove returns the source
+            // Removing null also leaves getMaxStorageVolCompleted unchanged, because Delegate.Remove returns the source
             // list when the value to remove is null.
             remove {
-                this.du = ((GetMaxStorageVolCompletedEventHandler)(System.Delegate.Remove(this.du, value)));
+                this.getMaxStorageVolCompleted = ((GetMaxStorageVolCompletedEventHandler)(System.Delegate.Remove(this.getMaxStorageVolCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetUseStorageVolCompletedEventHandler GetUseStorageVolCompleted {
-            // dv serves only GetUseStorageVolCompleted, so its handlers are kept apart from the
-            // GetMaxStorageVolCompleted list in du, even though both concern storage volume.
+            // getUseStorageVolCompleted serves only GetUseStorageVolCompleted, so its handlers are kept apart from the
+            // GetMaxStorageVolCompleted list in getMaxStorageVolCompleted, even though both concern storage volume.
             add {
-                this.dv = ((GetUseStorageVolCompletedEventHandler)(System.Delegate.Combine(this.dv, value)));
+                this.getUseStorageVolCompleted = ((GetUseStorageVolCompletedEventHandler)(System.Delegate.Combine(this.getUseStorageVolCompleted, value)));
             }
             remove {
-                this.dv = ((GetUseStorageVolCompletedEventHandler)(System.Delegate.Remove(this.dv, value)));
+                this.getUseStorageVolCompleted = ((GetUseStorageVolCompletedEventHandler)(System.Delegate.Remove(this.getUseStorageVolCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event CheckStorageVolCompletedEventHandler CheckStorageVolCompleted {
-            // Same add pattern as above: dw starts out null, and the first handler added becomes
+            // Same add pattern as above: checkStorageVolCompleted starts out null, and the first handler added becomes
             // the whole list.
             add {
-                this.dw = ((CheckStorageVolCompletedEventHandler)(System.Delegate.Combine(this.dw, value)));
+                this.checkStorageVolCompleted = ((CheckStorageVolCompletedEventHandler)(System.Delegate.Combine(this.checkStorageVolCompleted, value)));
             }
             remove {
-                this.dw = ((CheckStorageVolCompletedEventHandler)(System.Delegate.Remove(this.dw, value)));
+                this.checkStorageVolCompleted = ((CheckStorageVolCompletedEventHandler)(System.Delegate.Remove(this.checkStorageVolCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event CreateSerialListCompletedEventHandler CreateSerialListCompleted {
-            // dx holds the CreateSerialListCompleted handlers, kept apart from the
-            // GetSerialListCompleted list in ea.
+            // createSerialListCompleted holds the CreateSerialListCompleted handlers, kept apart from the
+            // GetSerialListCompleted list in getSerialListCompleted.
             add {
-                this.dx = ((CreateSerialListCompletedEventHandler)(System.Delegate.Combine(this.dx, value)));
+                this.createSerialListCompleted = ((CreateSerialListCompletedEventHandler)(System.Delegate.Combine(this.createSerialListCompleted, value)));
             }
             remove {
-                this.dx = ((CreateSerialListCompletedEventHandler)(System.Delegate.Remove(this.dx, value)));
+                this.createSerialListCompleted = ((CreateSerialListCompletedEventHandler)(System.Delegate.Remove(this.createSerialListCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event CancelSendFileCompletedEventHandler CancelSendFileCompleted {
             add {
-                this.dy = ((CancelSendFileCompletedEventHandler)(System.Delegate.Combine(this.dy, value)));
+                this.cancelSendFileCompleted = ((CancelSendFileCompletedEventHandler)(System.Delegate.Combine(this.cancelSendFileCompleted, value)));
             }
-            // After removal, dy keeps the remaining handlers in their original order.
+            // After removal, cancelSendFileCompleted keeps the remaining handlers in their original order.
             remove {
-                this.dy = ((CancelSendFileCompletedEventHandler)(System.Delegate.Remove(this.dy, value)));
+                this.cancelSendFileCompleted = ((CancelSendFileCompletedEventHandler)(System.Delegate.Remove(this.cancelSendFileCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event ChangeSADBPassCompletedEventHandler ChangeSADBPassCompleted {
             // The accessor stores only the handler; it never invokes it. A handler added here runs
-            // only when dz is later invoked.
+            // only when changeSADBPassCompleted is later invoked.
             add {
-                this.dz = ((ChangeSADBPassCompletedEventHandler)(System.Delegate.Combine(this.dz, value)));
+                this.changeSADBPassCompleted = ((ChangeSADBPassCompletedEventHandler)(System.Delegate.Combine(this.changeSADBPassCompleted, value)));
             }
             remove {
-                this.dz = ((ChangeSADBPassCompletedEventHandler)(System.Delegate.Remove(this.dz, value)));
+                this.changeSADBPassCompleted = ((ChangeSADBPassCompletedEventHandler)(System.Delegate.Remove(this.changeSADBPassCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetSerialListCompletedEventHandler GetSerialListCompleted {
-            // ea holds a list distinct from dx, so a handler for the list lookup does not hear
+            // getSerialListCompleted holds a list distinct from createSerialListCompleted, so a handler for the list lookup does not hear
             // creation completions.
             add {
-                this.ea = ((GetSerialListCompletedEventHandler)(System.Delegate.Combine(this.ea, value)));
+                this.getSerialListCompleted = ((GetSerialListCompletedEventHandler)(System.Delegate.Combine(this.getSerialListCompleted, value)));
             }
             remove {
-                this.ea = ((GetSerialListCompletedEventHandler)(System.Delegate.Remove(this.ea, value)));
+                this.getSerialListCompleted = ((GetSerialListCompletedEventHandler)(System.Delegate.Remove(this.getSerialListCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetSCloudSerialCompletedEventHandler GetSCloudSerialCompleted {
-            // Like every event here, a handler added to eb is stored as a delegate reference, so
+            // Like every event here, a handler added to getSCloudSerialCompleted is stored as a delegate reference, so
             // the handler's target object stays reachable through this proxy until it is removed.
             add {
-                this.eb = ((GetSCloudSerialCompletedEventHandler)(System.Delegate.Combine(this.eb, value)));
+                this.getSCloudSerialCompleted = ((GetSCloudSerialCompletedEventHandler)(System.Delegate.Combine(this.getSCloudSerialCompleted, value)));
             }
             remove {
-                this.eb = ((GetSCloudSerialCompletedEventHandler)(System.Delegate.Remove(this.eb, value)));
+                this.getSCloudSerialCompleted = ((GetSCloudSerialCompletedEventHandler)(System.Delegate.Remove(this.getSCloudSerialCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetServiceSerialCompletedEventHandler GetServiceSerialCompleted {
             add {
-                this.ec = ((GetServiceSerialCompletedEventHandler)(System.Delegate.Combine(this.ec, value)));
+                this.getServiceSerialCompleted = ((GetServiceSerialCompletedEventHandler)(System.Delegate.Combine(this.getServiceSerialCompleted, value)));
             }
             remove {
-                this.ec = ((GetServiceSerialCompletedEventHandler)(System.Delegate.Remove(this.ec, value)));
+                this.getServiceSerialCompleted = ((GetServiceSerialCompletedEventHandler)(System.Delegate.Remove(this.getServiceSerialCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event IsOnlineUserCompletedEventHandler IsOnlineUserCompleted {
-            // ed holds the IsOnlineUserCompleted handlers; the same add and remove rules apply.
+            // isOnlineUserCompleted holds the IsOnlineUserCompleted handlers; the same add and remove rules apply.
             add {
-                this.ed = ((IsOnlineUserCompletedEventHandler)(System.Delegate.Combine(this.ed, value)));
+                this.isOnlineUserCompleted = ((IsOnlineUserCompletedEventHandler)(System.Delegate.Combine(this.isOnlineUserCompleted, value)));
             }
             remove {
-                this.ed = ((IsOnlineUserCompletedEventHandler)(System.Delegate.Remove(this.ed, value)));
+                this.isOnlineUserCompleted = ((IsOnlineUserCompletedEventHandler)(System.Delegate.Remove(this.isOnlineUserCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetCompanyDataListCompletedEventHandler GetCompanyDataListCompleted {
-            // ee holds the handlers for the company list lookup, while er holds the ones for the
+            // getCompanyDataListCompleted holds the handlers for the company list lookup, while getCompanyDataCompleted holds the ones for the
             // single-company lookup; the two never share a list.
             add {
-                this.ee = ((GetCompanyDataListCompletedEventHandler)(System.Delegate.Combine(this.ee, value)));
+                this.getCompanyDataListCompleted = ((GetCompanyDataListCompletedEventHandler)(System.Delegate.Combine(this.getCompanyDataListCompleted, value)));
             }
             remove {
-                this.ee = ((GetCompanyDataListCompletedEventHandler)(System.Delegate.Remove(this.ee, value)));
+                this.getCompanyDataListCompleted = ((GetCompanyDataListCompletedEventHandler)(System.Delegate.Remove(this.getCompanyDataListCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event AddCompanyDataCompletedEventHandler AddCompanyDataCompleted {
-            // The add, delete and update company events use three separate fields, ef, eg and eh.
+            // The add, delete and update company events use three separate fields, addCompanyDataCompleted, deleteCompanyDataCompleted and updateCompanyDataCompleted.
             // One handler must be added to each event separately to hear all three kinds of
             // completion.
             add {
-                this.ef = ((AddCompanyDataCompletedEventHandler)(System.Delegate.Combine(this.ef, value)));
+                this.addCompanyDataCompleted = ((AddCompanyDataCompletedEventHandler)(System.Delegate.Combine(this.addCompanyDataCompleted, value)));
             }
             remove {
-                this.ef = ((AddCompanyDataCompletedEventHandler)(System.Delegate.Remove(this.ef, value)));
+                this.addCompanyDataCompleted = ((AddCompanyDataCompletedEventHandler)(System.Delegate.Remove(this.addCompanyDataCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event DeleteCompanyDataCompletedEventHandler DeleteCompanyDataCompleted {
             add {
-                this.eg = ((DeleteCompanyDataCompletedEventHandler)(System.Delegate.Combine(this.eg, value)));
+                this.deleteCompanyDataCompleted = ((DeleteCompanyDataCompletedEventHandler)(System.Delegate.Combine(this.deleteCompanyDataCompleted, value)));
             }
             remove {
-                this.eg = ((DeleteCompanyDataCompletedEventHandler)(System.Delegate.Remove(this.eg, value)));
+                this.deleteCompanyDataCompleted = ((DeleteCompanyDataCompletedEventHandler)(System.Delegate.Remove(this.deleteCompanyDataCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event UpdateCompanyDataCompletedEventHandler UpdateCompanyDataCompleted {
             add {
-                this.eh = ((UpdateCompanyDataCompletedEventHandler)(System.Delegate.Combine(this.eh, value)));
+                this.updateCompanyDataCompleted = ((UpdateCompanyDataCompletedEventHandler)(System.Delegate.Combine(this.updateCompanyDataCompleted, value)));
             }
             remove {
-                this.eh = ((UpdateCompanyDataCompletedEventHandler)(System.Delegate.Remove(this.eh, value)));
+                this.updateCompanyDataCompleted = ((UpdateCompanyDataCompletedEventHandler)(System.Delegate.Remove(this.updateCompanyDataCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event AddBumonAllDataCompletedEventHandler AddBumonAllDataCompleted {
-            // The add, delete and synchronize events for Bumon data use ei, ej and ek
+            // The add, delete and synchronize events for Bumon data use addBumonAllDataCompleted, deleteBumonAllDataCompleted and synchronizedBumonDataCompleted
             // respectively, following the same per-event field rule.
             add {
-                this.ei = ((AddBumonAllDataCompletedEventHandler)(System.Delegate.Combine(this.ei, value)));
+                this.addBumonAllDataCompleted = ((AddBumonAllDataCompletedEventHandler)(System.Delegate.Combine(this.addBumonAllDataCompleted, value)));
             }
             remove {
-                this.ei = ((AddBumonAllDataCompletedEventHandler)(System.Delegate.Remove(this.ei, value)));
+                this.addBumonAllDataCompleted = ((AddBumonAllDataCompletedEventHandler)(System.Delegate.Remove(this.addBumonAllDataCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event DeleteBumonAllDataCompletedEventHandler DeleteBumonAllDataCompleted {
             add {
-                this.ej = ((DeleteBumonAllDataCompletedEventHandler)(System.Delegate.Combine(this.ej, value)));
+                this.deleteBumonAllDataCompleted = ((DeleteBumonAllDataCompletedEventHandler)(System.Delegate.Combine(this.deleteBumonAllDataCompleted, value)));
             }
             remove {
-                this.ej = ((DeleteBumonAllDataCompletedEventHandler)(System.Delegate.Remove(this.ej, value)));
+                this.deleteBumonAllDataCompleted = ((DeleteBumonAllDataCompletedEventHandler)(System.Delegate.Remove(this.deleteBumonAllDataCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event SynchronizedBumonDataCompletedEventHandler SynchronizedBumonDataCompleted {
             add {
-                this.ek = ((SynchronizedBumonDataCompletedEventHandler)(System.Delegate.Combine(this.ek, value)));
+                this.synchronizedBumonDataCompleted = ((SynchronizedBumonDataCompletedEventHandler)(System.Delegate.Combine(this.synchronizedBumonDataCompleted, value)));
             }
             remove {
-                this.ek = ((SynchronizedBumonDataCompletedEventHandler)(System.Delegate.Remove(this.ek, value)));
+                this.synchronizedBumonDataCompleted = ((SynchronizedBumonDataCompletedEventHandler)(System.Delegate.Remove(this.synchronizedBumonDataCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event AddInputUserAllDataCompletedEventHandler AddInputUserAllDataCompleted {
-            // The input-user events use el, em and en. Detaching from one of them does not detach
+            // The input-user events use addInputUserAllDataCompleted, deleteInputUserAllDataCompleted and synchronizedInputUserDataCompleted. Detaching from one of them does not detach
             // the same handler from the other two.
             add {
-                this.el = ((AddInputUserAllDataCompletedEventHandler)(System.Delegate.Combine(this.el, value)));
+                this.addInputUserAllDataCompleted = ((AddInputUserAllDataCompletedEventHandler)(System.Delegate.Combine(this.addInputUserAllDataCompleted, value)));
             }
             remove {
-                this.el = ((AddInputUserAllDataCompletedEventHandler)(System.Delegate.Remove(this.el, value)));
+                this.addInputUserAllDataCompleted = ((AddInputUserAllDataCompletedEventHandler)(System.Delegate.Remove(this.addInputUserAllDataCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event DeleteInputUserAllDataCompletedEventHandler DeleteInputUserAllDataCompleted {
             add {
-                this.em = ((DeleteInputUserAllDataCompletedEventHandler)(System.Delegate.Combine(this.em, value)));
+                this.deleteInputUserAllDataCompleted = ((DeleteInputUserAllDataCompletedEventHandler)(System.Delegate.Combine(this.deleteInputUserAllDataCompleted, value)));
             }
             remove {
-                this.em = ((DeleteInputUserAllDataCompletedEventHandler)(System.Delegate.Remove(this.em, value)));
+                this.deleteInputUserAllDataCompleted = ((DeleteInputUserAllDataCompletedEventHandler)(System.Delegate.Remove(this.deleteInputUserAllDataCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event SynchronizedInputUserDataCompletedEventHandler SynchronizedInputUserDataCompleted {
             add {
-                this.en = ((SynchronizedInputUserDataCompletedEventHandler)(System.Delegate.Combine(this.en, value)));
+                this.synchronizedInputUserDataCompleted = ((SynchronizedInputUserDataCompletedEventHandler)(System.Delegate.Combine(this.synchronizedInputUserDataCompleted, value)));
             }
             remove {
-                this.en = ((SynchronizedInputUserDataCompletedEventHandler)(System.Delegate.Remove(this.en, value)));
+                this.synchronizedInputUserDataCompleted = ((SynchronizedInputUserDataCompletedEventHandler)(System.Delegate.Remove(this.synchronizedInputUserDataCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event AddKintaiAllDataCompletedEventHandler AddKintaiAllDataCompleted {
-            // The Kintai events use eo, ep and eq, each rebuilt independently by its own accessor
+            // The Kintai events use addKintaiAllDataCompleted, deleteKintaiAllDataCompleted and synchronizedKintaiDataCompleted, each rebuilt independently by its own accessor
             // pair.
             add {
-                this.eo = ((AddKintaiAllDataCompletedEventHandler)(System.Delegate.Combine(this.eo, value)));
+                this.addKintaiAllDataCompleted = ((AddKintaiAllDataCompletedEventHandler)(System.Delegate.Combine(this.addKintaiAllDataCompleted, value)));
             }
             remove {
-                this.eo = ((AddKintaiAllDataCompletedEventHandler)(System.Delegate.Remove(this.eo, value)));
+                this.addKintaiAllDataCompleted = ((AddKintaiAllDataCompletedEventHandler)(System.Delegate.Remove(this.addKintaiAllDataCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event DeleteKintaiAllDataCompletedEventHandler DeleteKintaiAllDataCompleted {
             add {
-                this.ep = ((DeleteKintaiAllDataCompletedEventHandler)(System.Delegate.Combine(this.ep, value)));
+                this.deleteKintaiAllDataCompleted = ((DeleteKintaiAllDataCompletedEventHandler)(System.Delegate.Combine(this.deleteKintaiAllDataCompleted, value)));
             }
             remove {
-                this.ep = ((DeleteKintaiAllDataCompletedEventHandler)(System.Delegate.Remove(this.ep, value)));
+                this.deleteKintaiAllDataCompleted = ((DeleteKintaiAllDataCompletedEventHandler)(System.Delegate.Remove(this.deleteKintaiAllDataCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event SynchronizedKintaiDataCompletedEventHandler SynchronizedKintaiDataCompleted {
             add {
-                this.eq = ((SynchronizedKintaiDataCompletedEventHandler)(System.Delegate.Combine(this.eq, value)));
+                this.synchronizedKintaiDataCompleted = ((SynchronizedKintaiDataCompletedEventHandler)(System.Delegate.Combine(this.synchronizedKintaiDataCompleted, value)));
             }
             remove {
-                this.eq = ((SynchronizedKintaiDataCompletedEventHandler)(System.Delegate.Remove(this.eq, value)));
+                this.synchronizedKintaiDataCompleted = ((SynchronizedKintaiDataCompletedEventHandler)(System.Delegate.Remove(this.synchronizedKintaiDataCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetCompanyDataCompletedEventHandler GetCompanyDataCompleted {
-            // er follows the same rule as ee: a null handler leaves it unchanged, and a repeated
+            // getCompanyDataCompleted follows the same rule as getCompanyDataListCompleted: a null handler leaves it unchanged, and a repeated
             // handler is stored once per add.
             add {
-                this.er = ((GetCompanyDataCompletedEventHandler)(System.Delegate.Combine(this.er, value)));
+                this.getCompanyDataCompleted = ((GetCompanyDataCompletedEventHandler)(System.Delegate.Combine(this.getCompanyDataCompleted, value)));
             }
             remove {
-                this.er = ((GetCompanyDataCompletedEventHandler)(System.Delegate.Remove(this.er, value)));
+                this.getCompanyDataCompleted = ((GetCompanyDataCompletedEventHandler)(System.Delegate.Remove(this.getCompanyDataCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetInputUserDataListCompletedEventHandler GetInputUserDataListCompleted {
             add {
-                this.es = ((GetInputUserDataListCompletedEventHandler)(System.Delegate.Combine(this.es, value)));
+                this.getInputUserDataListCompleted = ((GetInputUserDataListCompletedEventHandler)(System.Delegate.Combine(this.getInputUserDataListCompleted, value)));
             }
             remove {
-                this.es = ((GetInputUserDataListCompletedEventHandler)(System.Delegate.Remove(this.es, value)));
+                this.getInputUserDataListCompleted = ((GetInputUserDataListCompletedEventHandler)(System.Delegate.Remove(this.getInputUserDataListCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetKintaiDataCntCompletedEventHandler GetKintaiDataCntCompleted {
-            // et holds the count-lookup handlers, kept apart from the list-lookup handlers in eu,
+            // getKintaiDataCntCompleted holds the count-lookup handlers, kept apart from the list-lookup handlers in getKintaiDataListCompleted,
             // so the two are subscribed to separately.
             add {
-                this.et = ((GetKintaiDataCntCompletedEventHandler)(System.Delegate.Combine(this.et, value)));
+                this.getKintaiDataCntCompleted = ((GetKintaiDataCntCompletedEventHandler)(System.Delegate.Combine(this.getKintaiDataCntCompleted, value)));
             }
             remove {
-                this.et = ((GetKintaiDataCntCompletedEventHandler)(System.Delegate.Remove(this.et, value)));
+                this.getKintaiDataCntCompleted = ((GetKintaiDataCntCompletedEventHandler)(System.Delegate.Remove(this.getKintaiDataCntCompleted, value)));
             }
         }
         
         /// <remarks/>
         public event GetKintaiDataListCompletedEventHandler GetKintaiDataListCompleted {
-            // eu is the last backing field in this sequence. Its add and remove accessors follow
-            // the same Combine and Remove rules as dt above.
+            // getKintaiDataListCompleted is the last backing field in this sequence. Its add and remove accessors follow
+            // the same Combine and Remove rules as getSerialNoCompleted above.
             add {
-                this.eu = ((GetKintaiDataListCompletedEventHandler)(System.Delegate.Combine(this.eu, value)));
+                this.getKintaiDataListCompleted = ((GetKintaiDataListCompletedEventHandler)(System.Delegate.Combine(this.getKintaiDataListCompleted, value)));
             }
             remove {
-                // Removing a handler that appears more than once in eu takes out only its last
+                // Removing a handler that appears more than once in getKintaiDataListCompleted takes out only its last
                 // occurrence, so earlier copies keep running.
-                this.eu = ((GetKintaiDataListCompletedEventHandler)(System.Delegate.Remove(this.eu, value)));
+                this.getKintaiDataListCompleted = ((GetKintaiDataListCompletedEventHandler)(System.Delegate.Remove(this.getKintaiDataListCompleted, value)));
             }
         }
     }

@@ -308,8 +308,8 @@ namespace Evnevo.CSAMED.WebReference {
         /// += and -=, so subscribing the same handler twice makes it run twice per raise.
         /// </summary>
         public event GetCabinetInfoDatetimeListCompletedEventHandler GetCabinetInfoDatetimeListCompleted {
-            add { this.fw += value; }
-            remove { this.fw -= value; }
+            add { this.getCabinetInfoDatetimeListCompleted += value; }
+            remove { this.getCabinetInfoDatetimeListCompleted -= value; }
         }
         
         /// <summary>
@@ -317,68 +317,68 @@ namespace Evnevo.CSAMED.WebReference {
         /// or locking.
         /// </summary>
         public event ForcedInterruptionHaishinExclusionStateCompletedEventHandler ForcedInterruptionHaishinExclusionStateCompleted {
-            add { this.fx += value; }
-            remove { this.fx -= value; }
+            add { this.forcedInterruptionHaishinExclusionStateCompleted += value; }
+            remove { this.forcedInterruptionHaishinExclusionStateCompleted -= value; }
         }
         
         public event GetAllReservationListCompletedEventHandler GetAllReservationListCompleted {
-            add { this.fy += value; }
-            remove { this.fy -= value; }
+            add { this.getAllReservationListCompleted += value; }
+            remove { this.getAllReservationListCompleted -= value; }
         }
         
         public event GetReservationMailByListCompletedEventHandler GetReservationMailByListCompleted {
-            add { this.fz += value; }
-            remove { this.fz -= value; }
+            add { this.getReservationMailByListCompleted += value; }
+            remove { this.getReservationMailByListCompleted -= value; }
         }
         
         public event GetShainInfoForReservationMailCompletedEventHandler GetShainInfoForReservationMailCompleted {
-            add { this.ga += value; }
-            remove { this.ga -= value; }
+            add { this.getShainInfoForReservationMailCompleted += value; }
+            remove { this.getShainInfoForReservationMailCompleted -= value; }
         }
         
         public event GetReservationMailResultCompletedEventHandler GetReservationMailResultCompleted {
-            add { this.gb += value; }
-            remove { this.gb -= value; }
+            add { this.getReservationMailResultCompleted += value; }
+            remove { this.getReservationMailResultCompleted -= value; }
         }
         
         public event SendReservationMailCompletedEventHandler SendReservationMailCompleted {
-            add { this.gc += value; }
-            remove { this.gc -= value; }
+            add { this.sendReservationMailCompleted += value; }
+            remove { this.sendReservationMailCompleted -= value; }
         }
         
         public event DeleteReservationDataCompletedEventHandler DeleteReservationDataCompleted {
-            add { this.gd += value; }
-            remove { this.gd -= value; }
+            add { this.deleteReservationDataCompleted += value; }
+            remove { this.deleteReservationDataCompleted -= value; }
         }
         
         public event DeleteReservationMailCompletedEventHandler DeleteReservationMailCompleted {
-            add { this.ge += value; }
-            remove { this.ge -= value; }
+            add { this.deleteReservationMailCompleted += value; }
+            remove { this.deleteReservationMailCompleted -= value; }
         }
         
         public event DeleteReservationListCompletedEventHandler DeleteReservationListCompleted {
-            add { this.gf += value; }
-            remove { this.gf -= value; }
+            add { this.deleteReservationListCompleted += value; }
+            remove { this.deleteReservationListCompleted -= value; }
         }
         
         public event AddReservationListCompletedEventHandler AddReservationListCompleted {
-            add { this.gg += value; }
-            remove { this.gg -= value; }
+            add { this.addReservationListCompleted += value; }
+            remove { this.addReservationListCompleted -= value; }
         }
         
         public event AddReservationMailCompletedEventHandler AddReservationMailCompleted {
-            add { this.gh += value; }
-            remove { this.gh -= value; }
+            add { this.addReservationMailCompleted += value; }
+            remove { this.addReservationMailCompleted -= value; }
         }
         
         public event UpdateReservationListResultCompletedEventHandler UpdateReservationListResultCompleted {
-            add { this.gi += value; }
-            remove { this.gi -= value; }
+            add { this.updateReservationListResultCompleted += value; }
+            remove { this.updateReservationListResultCompleted -= value; }
         }
         
         public event CheckReservationMailShainExistCompletedEventHandler CheckReservationMailShainExistCompleted {
-            add { this.gj += value; }
-            remove { this.gj -= value; }
+            add { this.checkReservationMailShainExistCompleted += value; }
+            remove { this.checkReservationMailShainExistCompleted -= value; }
         }
         
         /// <summary>
@@ -386,17 +386,17 @@ namespace Evnevo.CSAMED.WebReference {
         /// throws nothing.
         /// </summary>
         public event GetServerTimeCompletedEventHandler GetServerTimeCompleted {
-            add { this.gk += value; }
-            remove { this.gk -= value; }
+            add { this.getServerTimeCompleted += value; }
+            remove { this.getServerTimeCompleted -= value; }
         }
         
         /// <summary>
-        /// Removing the last subscribed handler leaves gl null, so any code that raises through it
+        /// Removing the last subscribed handler leaves getReservationListResultCompleted null, so any code that raises through it
         /// has to test it first, as the completion methods above do for their members.
         /// </summary>
         public event GetReservationListResultCompletedEventHandler GetReservationListResultCompleted {
-            add { this.gl += value; }
-            remove { this.gl -= value; }
+            add { this.getReservationListResultCompleted += value; }
+            remove { this.getReservationListResultCompleted -= value; }
         }
     }
 }

@@ -31,9 +31,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
 
         private void OnAddInputUserAllDataOperationCompleted(object arg) {
-            if ((this.el != null)) {
+            if ((this.addInputUserAllDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.el(this, new AddInputUserAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addInputUserAllDataCompleted(this, new AddInputUserAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -67,9 +67,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
 
         private void OnDeleteInputUserAllDataOperationCompleted(object arg) {
-            if ((this.em != null)) {
+            if ((this.deleteInputUserAllDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.em(this, new DeleteInputUserAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteInputUserAllDataCompleted(this, new DeleteInputUserAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -105,9 +105,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
 
         private void OnSynchronizedInputUserDataOperationCompleted(object arg) {
-            if ((this.en != null)) {
+            if ((this.synchronizedInputUserDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.en(this, new SynchronizedInputUserDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.synchronizedInputUserDataCompleted(this, new SynchronizedInputUserDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -149,9 +149,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
 
         private void OnAddKintaiAllDataOperationCompleted(object arg) {
-            if ((this.eo != null)) {
+            if ((this.addKintaiAllDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eo(this, new AddKintaiAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addKintaiAllDataCompleted(this, new AddKintaiAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -185,9 +185,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
 
         private void OnDeleteKintaiAllDataOperationCompleted(object arg) {
-            if ((this.ep != null)) {
+            if ((this.deleteKintaiAllDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ep(this, new DeleteKintaiAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteKintaiAllDataCompleted(this, new DeleteKintaiAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -229,9 +229,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
 
         private void OnSynchronizedKintaiDataOperationCompleted(object arg) {
-            if ((this.eq != null)) {
+            if ((this.synchronizedKintaiDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eq(this, new SynchronizedKintaiDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.synchronizedKintaiDataCompleted(this, new SynchronizedKintaiDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -266,9 +266,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
 
         private void OnGetCompanyDataOperationCompleted(object arg) {
-            if ((this.er != null)) {
+            if ((this.getCompanyDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.er(this, new GetCompanyDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCompanyDataCompleted(this, new GetCompanyDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -303,9 +303,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
 
         private void OnGetInputUserDataListOperationCompleted(object arg) {
-            if ((this.es != null)) {
+            if ((this.getInputUserDataListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.es(this, new GetInputUserDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInputUserDataListCompleted(this, new GetInputUserDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -347,9 +347,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
 
         private void OnGetKintaiDataCntOperationCompleted(object arg) {
-            if ((this.et != null)) {
+            if ((this.getKintaiDataCntCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.et(this, new GetKintaiDataCntCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getKintaiDataCntCompleted(this, new GetKintaiDataCntCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -398,9 +398,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
 
         private void OnGetKintaiDataListOperationCompleted(object arg) {
-            if ((this.eu != null)) {
+            if ((this.getKintaiDataListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eu(this, new GetKintaiDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getKintaiDataListCompleted(this, new GetKintaiDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -139,9 +139,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnGetCabinetInfoDatetimeListOperationCompleted(object arg) {
-            if ((this.fw != null)) {
+            if ((this.getCabinetInfoDatetimeListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fw(this, new GetCabinetInfoDatetimeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCabinetInfoDatetimeListCompleted(this, new GetCabinetInfoDatetimeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,9 +179,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnForcedInterruptionHaishinExclusionStateOperationCompleted(object arg) {
-            if ((this.fx != null)) {
+            if ((this.forcedInterruptionHaishinExclusionStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fx(this, new ForcedInterruptionHaishinExclusionStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.forcedInterruptionHaishinExclusionStateCompleted(this, new ForcedInterruptionHaishinExclusionStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnGetAllReservationListOperationCompleted(object arg) {
-            if ((this.fy != null)) {
+            if ((this.getAllReservationListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fy(this, new GetAllReservationListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllReservationListCompleted(this, new GetAllReservationListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,9 +259,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnGetReservationMailByListOperationCompleted(object arg) {
-            if ((this.fz != null)) {
+            if ((this.getReservationMailByListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fz(this, new GetReservationMailByListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getReservationMailByListCompleted(this, new GetReservationMailByListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -306,9 +306,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnGetShainInfoForReservationMailOperationCompleted(object arg) {
-            if ((this.ga != null)) {
+            if ((this.getShainInfoForReservationMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ga(this, new GetShainInfoForReservationMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShainInfoForReservationMailCompleted(this, new GetShainInfoForReservationMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -347,9 +347,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnGetReservationMailResultOperationCompleted(object arg) {
-            if ((this.gb != null)) {
+            if ((this.getReservationMailResultCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gb(this, new GetReservationMailResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getReservationMailResultCompleted(this, new GetReservationMailResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +379,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnSendReservationMailOperationCompleted(object arg) {
-            if ((this.gc != null)) {
+            if ((this.sendReservationMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gc(this, new SendReservationMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendReservationMailCompleted(this, new SendReservationMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnDeleteReservationDataOperationCompleted(object arg) {
-            if ((this.gd != null)) {
+            if ((this.deleteReservationDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gd(this, new DeleteReservationDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteReservationDataCompleted(this, new DeleteReservationDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -459,9 +459,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnDeleteReservationMailOperationCompleted(object arg) {
-            if ((this.ge != null)) {
+            if ((this.deleteReservationMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ge(this, new DeleteReservationMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteReservationMailCompleted(this, new DeleteReservationMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -499,9 +499,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnDeleteReservationListOperationCompleted(object arg) {
-            if ((this.gf != null)) {
+            if ((this.deleteReservationListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gf(this, new DeleteReservationListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteReservationListCompleted(this, new DeleteReservationListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -8,170 +8,170 @@ namespace Evnevo.CSAMED.WebReference {
         
         /// <remarks/>
         public event GetSerialNoCompletedEventHandler GetSerialNoCompleted {
-            add { ag += value; }
-            remove { ag -= value; }
+            add { getSerialNoCompleted += value; }
+            remove { getSerialNoCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetMaxStorageVolCompletedEventHandler GetMaxStorageVolCompleted {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { getMaxStorageVolCompleted += value; }
+            remove { getMaxStorageVolCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetUseStorageVolCompletedEventHandler GetUseStorageVolCompleted {
-            add { ai += value; }
-            remove { ai -= value; }
+            add { getUseStorageVolCompleted += value; }
+            remove { getUseStorageVolCompleted -= value; }
         }
         
         /// <remarks/>
         public event CheckStorageVolCompletedEventHandler CheckStorageVolCompleted {
-            add { aj += value; }
-            remove { aj -= value; }
+            add { checkStorageVolCompleted += value; }
+            remove { checkStorageVolCompleted -= value; }
         }
         
         /// <remarks/>
         public event CreateSerialListCompletedEventHandler CreateSerialListCompleted {
-            add { ak += value; }
-            remove { ak -= value; }
+            add { createSerialListCompleted += value; }
+            remove { createSerialListCompleted -= value; }
         }
         
         /// <remarks/>
         public event CancelSendFileCompletedEventHandler CancelSendFileCompleted {
-            add { al += value; }
-            remove { al -= value; }
+            add { cancelSendFileCompleted += value; }
+            remove { cancelSendFileCompleted -= value; }
         }
         
         /// <remarks/>
         public event ChangeSADBPassCompletedEventHandler ChangeSADBPassCompleted {
-            add { am += value; }
-            remove { am -= value; }
+            add { changeSADBPassCompleted += value; }
+            remove { changeSADBPassCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetSerialListCompletedEventHandler GetSerialListCompleted {
-            add { an += value; }
-            remove { an -= value; }
+            add { getSerialListCompleted += value; }
+            remove { getSerialListCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetSCloudSerialCompletedEventHandler GetSCloudSerialCompleted {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { getSCloudSerialCompleted += value; }
+            remove { getSCloudSerialCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetServiceSerialCompletedEventHandler GetServiceSerialCompleted {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { getServiceSerialCompleted += value; }
+            remove { getServiceSerialCompleted -= value; }
         }
         
         /// <remarks/>
         public event IsOnlineUserCompletedEventHandler IsOnlineUserCompleted {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { isOnlineUserCompleted += value; }
+            remove { isOnlineUserCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetCompanyDataListCompletedEventHandler GetCompanyDataListCompleted {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { getCompanyDataListCompleted += value; }
+            remove { getCompanyDataListCompleted -= value; }
         }
         
         /// <remarks/>
         public event AddCompanyDataCompletedEventHandler AddCompanyDataCompleted {
-            add { at += value; }
-            remove { at -= value; }
+            add { addCompanyDataCompleted += value; }
+            remove { addCompanyDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event DeleteCompanyDataCompletedEventHandler DeleteCompanyDataCompleted {
-            add { au += value; }
-            remove { au -= value; }
+            add { deleteCompanyDataCompleted += value; }
+            remove { deleteCompanyDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateCompanyDataCompletedEventHandler UpdateCompanyDataCompleted {
-            add { av += value; }
-            remove { av -= value; }
+            add { updateCompanyDataCompleted += value; }
+            remove { updateCompanyDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event AddBumonAllDataCompletedEventHandler AddBumonAllDataCompleted {
-            add { aw += value; }
-            remove { aw -= value; }
+            add { addBumonAllDataCompleted += value; }
+            remove { addBumonAllDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event DeleteBumonAllDataCompletedEventHandler DeleteBumonAllDataCompleted {
-            add { ax += value; }
-            remove { ax -= value; }
+            add { deleteBumonAllDataCompleted += value; }
+            remove { deleteBumonAllDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event SynchronizedBumonDataCompletedEventHandler SynchronizedBumonDataCompleted {
-            add { ay += value; }
-            remove { ay -= value; }
+            add { synchronizedBumonDataCompleted += value; }
+            remove { synchronizedBumonDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event AddInputUserAllDataCompletedEventHandler AddInputUserAllDataCompleted {
-            add { az += value; }
-            remove { az -= value; }
+            add { addInputUserAllDataCompleted += value; }
+            remove { addInputUserAllDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event DeleteInputUserAllDataCompletedEventHandler DeleteInputUserAllDataCompleted {
-            add { ba += value; }
-            remove { ba -= value; }
+            add { deleteInputUserAllDataCompleted += value; }
+            remove { deleteInputUserAllDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event SynchronizedInputUserDataCompletedEventHandler SynchronizedInputUserDataCompleted {
-            add { bb += value; }
-            remove { bb -= value; }
+            add { synchronizedInputUserDataCompleted += value; }
+            remove { synchronizedInputUserDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event AddKintaiAllDataCompletedEventHandler AddKintaiAllDataCompleted {
-            add { bc += value; }
-            remove { bc -= value; }
+            add { addKintaiAllDataCompleted += value; }
+            remove { addKintaiAllDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event DeleteKintaiAllDataCompletedEventHandler DeleteKintaiAllDataCompleted {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { deleteKintaiAllDataCompleted += value; }
+            remove { deleteKintaiAllDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event SynchronizedKintaiDataCompletedEventHandler SynchronizedKintaiDataCompleted {
-            add { be += value; }
-            remove { be -= value; }
+            add { synchronizedKintaiDataCompleted += value; }
+            remove { synchronizedKintaiDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetCompanyDataCompletedEventHandler GetCompanyDataCompleted {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { getCompanyDataCompleted += value; }
+            remove { getCompanyDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetInputUserDataListCompletedEventHandler GetInputUserDataListCompleted {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { getInputUserDataListCompleted += value; }
+            remove { getInputUserDataListCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetKintaiDataCntCompletedEventHandler GetKintaiDataCntCompleted {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { getKintaiDataCntCompleted += value; }
+            remove { getKintaiDataCntCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetKintaiDataListCompletedEventHandler GetKintaiDataListCompleted {
-            add { bi += value; }
-            remove { bi -= value; }
+            add { getKintaiDataListCompleted += value; }
+            remove { getKintaiDataListCompleted -= value; }
         }
     }
 }

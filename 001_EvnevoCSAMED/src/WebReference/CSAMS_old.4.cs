@@ -17,88 +17,88 @@ namespace Evnevo.CSAMED.WebReference {
         
         /// <summary>
         /// Custom accessors keep subscribers in a backing delegate instead of a compiler-made
-        /// field. add combines the handler into cl, and remove takes off one matching instance, so
+        /// field. add combines the handler into getCabinetInfoDatetimeListCompleted, and remove takes off one matching instance, so
         /// a handler subscribed twice needs two removals. The same shape repeats for every event
         /// down to GetReservationListResultCompleted, each with its own delegate.
         /// </summary>
         public event GetCabinetInfoDatetimeListCompletedEventHandler GetCabinetInfoDatetimeListCompleted {
-            add { this.cl += value; }
-            remove { this.cl -= value; }
+            add { this.getCabinetInfoDatetimeListCompleted += value; }
+            remove { this.getCabinetInfoDatetimeListCompleted -= value; }
         }
 
         public event ForcedInterruptionHaishinExclusionStateCompletedEventHandler ForcedInterruptionHaishinExclusionStateCompleted {
-            add { this.cm += value; }
-            remove { this.cm -= value; }
+            add { this.forcedInterruptionHaishinExclusionStateCompleted += value; }
+            remove { this.forcedInterruptionHaishinExclusionStateCompleted -= value; }
         }
 
         public event GetAllReservationListCompletedEventHandler GetAllReservationListCompleted {
-            add { this.cn += value; }
-            remove { this.cn -= value; }
+            add { this.getAllReservationListCompleted += value; }
+            remove { this.getAllReservationListCompleted -= value; }
         }
 
         public event GetReservationMailByListCompletedEventHandler GetReservationMailByListCompleted {
-            add { this.co += value; }
-            remove { this.co -= value; }
+            add { this.getReservationMailByListCompleted += value; }
+            remove { this.getReservationMailByListCompleted -= value; }
         }
 
         public event GetShainInfoForReservationMailCompletedEventHandler GetShainInfoForReservationMailCompleted {
-            add { this.cp += value; }
-            remove { this.cp -= value; }
+            add { this.getShainInfoForReservationMailCompleted += value; }
+            remove { this.getShainInfoForReservationMailCompleted -= value; }
         }
 
         public event GetReservationMailResultCompletedEventHandler GetReservationMailResultCompleted {
-            add { this.cq += value; }
-            remove { this.cq -= value; }
+            add { this.getReservationMailResultCompleted += value; }
+            remove { this.getReservationMailResultCompleted -= value; }
         }
 
         public event SendReservationMailCompletedEventHandler SendReservationMailCompleted {
-            add { this.cr += value; }
-            remove { this.cr -= value; }
+            add { this.sendReservationMailCompleted += value; }
+            remove { this.sendReservationMailCompleted -= value; }
         }
 
         public event DeleteReservationDataCompletedEventHandler DeleteReservationDataCompleted {
-            add { this.cs += value; }
-            remove { this.cs -= value; }
+            add { this.deleteReservationDataCompleted += value; }
+            remove { this.deleteReservationDataCompleted -= value; }
         }
 
         public event DeleteReservationMailCompletedEventHandler DeleteReservationMailCompleted {
-            add { this.ct += value; }
-            remove { this.ct -= value; }
+            add { this.deleteReservationMailCompleted += value; }
+            remove { this.deleteReservationMailCompleted -= value; }
         }
 
         public event DeleteReservationListCompletedEventHandler DeleteReservationListCompleted {
-            add { this.cu += value; }
-            remove { this.cu -= value; }
+            add { this.deleteReservationListCompleted += value; }
+            remove { this.deleteReservationListCompleted -= value; }
         }
 
         public event AddReservationListCompletedEventHandler AddReservationListCompleted {
-            add { this.cv += value; }
-            remove { this.cv -= value; }
+            add { this.addReservationListCompleted += value; }
+            remove { this.addReservationListCompleted -= value; }
         }
 
         public event AddReservationMailCompletedEventHandler AddReservationMailCompleted {
-            add { this.cw += value; }
-            remove { this.cw -= value; }
+            add { this.addReservationMailCompleted += value; }
+            remove { this.addReservationMailCompleted -= value; }
         }
 
         public event UpdateReservationListResultCompletedEventHandler UpdateReservationListResultCompleted {
-            add { this.cx += value; }
-            remove { this.cx -= value; }
+            add { this.updateReservationListResultCompleted += value; }
+            remove { this.updateReservationListResultCompleted -= value; }
         }
 
         public event CheckReservationMailShainExistCompletedEventHandler CheckReservationMailShainExistCompleted {
-            add { this.cy += value; }
-            remove { this.cy -= value; }
+            add { this.checkReservationMailShainExistCompleted += value; }
+            remove { this.checkReservationMailShainExistCompleted -= value; }
         }
 
         public event GetServerTimeCompletedEventHandler GetServerTimeCompleted {
-            add { this.cz += value; }
-            remove { this.cz -= value; }
+            add { this.getServerTimeCompleted += value; }
+            remove { this.getServerTimeCompleted -= value; }
         }
         
         public event GetReservationListResultCompletedEventHandler GetReservationListResultCompleted {
-            add { this.da += value; }
-            remove { this.da -= value; }
+            add { this.getReservationListResultCompleted += value; }
+            remove { this.getReservationListResultCompleted -= value; }
         }
         
         /// <summary>

@@ -66,17 +66,17 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Forwards the outcome of AddInputUserAllData. When az is null nothing else happens, so
+        /// Forwards the outcome of AddInputUserAllData. When addInputUserAllDataCompleted is null nothing else happens, so
         /// the result, and any error, is dropped without notice.
         /// </summary>
         private void OnAddInputUserAllDataOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.addInputUserAllDataCompleted != null)) {
                 // Callbacks registered through InvokeAsync receive an InvokeCompletedEventArgs, so
                 // this cast holds for every call started above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results has the same layout the blocking call reads, return value first. The
                 // array, error, cancel flag and user state are passed on unchanged.
-                this.az(this, new AddInputUserAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addInputUserAllDataCompleted(this, new AddInputUserAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,12 +130,12 @@ namespace Evnevo.CSAMED.WebReference {
         /// its own target field.
         /// </summary>
         private void OnDeleteInputUserAllDataOperationCompleted(object arg) {
-            // Without a value in ba the completion, error included, is ignored.
-            if ((this.ba != null)) {
+            // Without a value in deleteInputUserAllDataCompleted the completion, error included, is ignored.
+            if ((this.deleteInputUserAllDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error is set for faults and transport failures. When it is set, reading the
                 // results from the typed arguments is not meaningful.
-                this.ba(this, new DeleteInputUserAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteInputUserAllDataCompleted(this, new DeleteInputUserAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,14 +184,14 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Forwards SynchronizedInputUserData completions when bb is set, and drops them otherwise.
+        /// Forwards SynchronizedInputUserData completions when synchronizedInputUserDataCompleted is set, and drops them otherwise.
         /// </summary>
         private void OnSynchronizedInputUserDataOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.synchronizedInputUserDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed arguments receive the raw results array; the status string sits at
                 // index 0.
-                this.bb(this, new SynchronizedInputUserDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.synchronizedInputUserDataCompleted(this, new SynchronizedInputUserDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,14 +252,14 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Forwards AddKintaiAllData completions when bc is set.
+        /// Forwards AddKintaiAllData completions when addKintaiAllDataCompleted is set.
         /// </summary>
         private void OnAddKintaiAllDataOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.addKintaiAllDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState come straight from the base class's
                 // completion arguments.
-                this.bc(this, new AddKintaiAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addKintaiAllDataCompleted(this, new AddKintaiAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,12 +307,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Forwards DeleteKintaiAllData completions when bd is set, and ignores them otherwise.
+        /// Forwards DeleteKintaiAllData completions when deleteKintaiAllDataCompleted is set, and ignores them otherwise.
         /// </summary>
         private void OnDeleteKintaiAllDataOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.deleteKintaiAllDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new DeleteKintaiAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteKintaiAllDataCompleted(this, new DeleteKintaiAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,12 +367,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Forwards SynchronizedKintaiData completions when be is set.
+        /// Forwards SynchronizedKintaiData completions when synchronizedKintaiDataCompleted is set.
         /// </summary>
         private void OnSynchronizedKintaiDataOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.synchronizedKintaiDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new SynchronizedKintaiDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.synchronizedKintaiDataCompleted(this, new SynchronizedKintaiDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,14 +422,14 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Forwards GetCompanyData completions when bf is set.
+        /// Forwards GetCompanyData completions when getCompanyDataCompleted is set.
         /// </summary>
         private void OnGetCompanyDataOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.getCompanyDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results holds both the status string at index 0 and the company structure at
                 // index 1.
-                this.bf(this, new GetCompanyDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCompanyDataCompleted(this, new GetCompanyDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -476,12 +476,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Forwards GetInputUserDataList completions when bg is set.
+        /// Forwards GetInputUserDataList completions when getInputUserDataListCompleted is set.
         /// </summary>
         private void OnGetInputUserDataListOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.getInputUserDataListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new GetInputUserDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInputUserDataListCompleted(this, new GetInputUserDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -538,12 +538,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Forwards GetKintaiDataCnt completions when bh is set.
+        /// Forwards GetKintaiDataCnt completions when getKintaiDataCntCompleted is set.
         /// </summary>
         private void OnGetKintaiDataCntOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.getKintaiDataCntCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new GetKintaiDataCntCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getKintaiDataCntCompleted(this, new GetKintaiDataCntCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -607,13 +607,13 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Forwards GetKintaiDataList completions when bi is set. The slice is in Results at index
+        /// Forwards GetKintaiDataList completions when getKintaiDataListCompleted is set. The slice is in Results at index
         /// 1.
         /// </summary>
         private void OnGetKintaiDataListOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.getKintaiDataListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new GetKintaiDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getKintaiDataListCompleted(this, new GetKintaiDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

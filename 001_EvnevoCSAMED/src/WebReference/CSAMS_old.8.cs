@@ -235,12 +235,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Delivers the cabinet list result to cl, if cl is non-null.
+        /// Delivers the cabinet list result to getCabinetInfoDatetimeListCompleted, if getCabinetInfoDatetimeListCompleted is non-null.
         /// </summary>
         private void OnGetCabinetInfoDatetimeListOperationCompleted(object arg) {
-            if ((this.cl != null)) {
+            if ((this.getCabinetInfoDatetimeListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cl(this, new GetCabinetInfoDatetimeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCabinetInfoDatetimeListCompleted(this, new GetCabinetInfoDatetimeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,7 +273,7 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Starts the forced release without blocking. Its reply arrives through cm.
+        /// Starts the forced release without blocking. Its reply arrives through forcedInterruptionHaishinExclusionStateCompleted.
         /// </summary>
         public void ForcedInterruptionHaishinExclusionStateAsync(string szSerialKey, string szPassword, string szSCloudID, string szCompanyID, int nMethod, bool nMethodSpecified, object userState) {
             if ((this.ForcedInterruptionHaishinExclusionStateOperationCompleted == null)) {
@@ -290,12 +290,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Wraps the outcome as ForcedInterruptionHaishinExclusionStateCompletedEventArgs for cm.
+        /// Wraps the outcome as ForcedInterruptionHaishinExclusionStateCompletedEventArgs for forcedInterruptionHaishinExclusionStateCompleted.
         /// </summary>
         private void OnForcedInterruptionHaishinExclusionStateOperationCompleted(object arg) {
-            if ((this.cm != null)) {
+            if ((this.forcedInterruptionHaishinExclusionStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cm(this, new ForcedInterruptionHaishinExclusionStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.forcedInterruptionHaishinExclusionStateCompleted(this, new ForcedInterruptionHaishinExclusionStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -346,12 +346,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Passes the reservation-list result to cn, if cn is non-null.
+        /// Passes the reservation-list result to getAllReservationListCompleted, if getAllReservationListCompleted is non-null.
         /// </summary>
         private void OnGetAllReservationListOperationCompleted(object arg) {
-            if ((this.cn != null)) {
+            if ((this.getAllReservationListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cn(this, new GetAllReservationListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllReservationListCompleted(this, new GetAllReservationListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -387,7 +387,7 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// The mail list passed here is only sent. The service's version comes back through co,
+        /// The mail list passed here is only sent. The service's version comes back through getReservationMailByListCompleted,
         /// wrapped in GetReservationMailByListCompletedEventArgs.
         /// </summary>
         public void GetReservationMailByListAsync(int nCompanyID, bool nCompanyIDSpecified, string szReservationListNo, ReservationMailStruct[] lstReservationMail, string szSerialKey, string szPassword, string szSCloudID, object userState) {
@@ -406,12 +406,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Delivers the mail-list result to co.
+        /// Delivers the mail-list result to getReservationMailByListCompleted.
         /// </summary>
         private void OnGetReservationMailByListOperationCompleted(object arg) {
-            if ((this.co != null)) {
+            if ((this.getReservationMailByListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.co(this, new GetReservationMailByListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getReservationMailByListCompleted(this, new GetReservationMailByListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,12 +474,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Passes the staff lookup result to cp.
+        /// Passes the staff lookup result to getShainInfoForReservationMailCompleted.
         /// </summary>
         private void OnGetShainInfoForReservationMailOperationCompleted(object arg) {
-            if ((this.cp != null)) {
+            if ((this.getShainInfoForReservationMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cp(this, new GetShainInfoForReservationMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getShainInfoForReservationMailCompleted(this, new GetShainInfoForReservationMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,7 +513,7 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// The result array comes back through cq, since the asynchronous form has no out
+        /// The result array comes back through getReservationMailResultCompleted, since the asynchronous form has no out
         /// parameter.
         /// </summary>
         public void GetReservationMailResultAsync(int nCompanyID, bool nCompanyIDSpecified, int nResult, bool nResultSpecified, string szReservationListNo, string szServiceSerial, object userState) {
@@ -531,12 +531,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Wraps the mail-result outcome for cq.
+        /// Wraps the mail-result outcome for getReservationMailResultCompleted.
         /// </summary>
         private void OnGetReservationMailResultOperationCompleted(object arg) {
-            if ((this.cq != null)) {
+            if ((this.getReservationMailResultCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cq(this, new GetReservationMailResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getReservationMailResultCompleted(this, new GetReservationMailResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -564,7 +564,7 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Starts sending the mail without blocking. The reply arrives through cr.
+        /// Starts sending the mail without blocking. The reply arrives through sendReservationMailCompleted.
         /// </summary>
         public void SendReservationMailAsync(ReservationMailStruct reserMail, string szBaseURL, object userState) {
             if ((this.SendReservationMailOperationCompleted == null)) {
@@ -577,12 +577,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Passes the send result to cr, if cr is non-null.
+        /// Passes the send result to sendReservationMailCompleted, if sendReservationMailCompleted is non-null.
         /// </summary>
         private void OnSendReservationMailOperationCompleted(object arg) {
-            if ((this.cr != null)) {
+            if ((this.sendReservationMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cr(this, new SendReservationMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendReservationMailCompleted(this, new SendReservationMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -612,7 +612,7 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Starts the deletion without blocking. The reply arrives through cs.
+        /// Starts the deletion without blocking. The reply arrives through deleteReservationDataCompleted.
         /// </summary>
         public void DeleteReservationDataAsync(ReservationListStruct reserList, string szSerialKey, string szPassword, string szSCloudID, object userState) {
             if ((this.DeleteReservationDataOperationCompleted == null)) {
@@ -627,12 +627,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Wraps the deletion outcome as DeleteReservationDataCompletedEventArgs for cs.
+        /// Wraps the deletion outcome as DeleteReservationDataCompletedEventArgs for deleteReservationDataCompleted.
         /// </summary>
         private void OnDeleteReservationDataOperationCompleted(object arg) {
-            if ((this.cs != null)) {
+            if ((this.deleteReservationDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cs(this, new DeleteReservationDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteReservationDataCompleted(this, new DeleteReservationDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -667,7 +667,7 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Starts the deletion without blocking. The reply arrives through ct.
+        /// Starts the deletion without blocking. The reply arrives through deleteReservationMailCompleted.
         /// </summary>
         public void DeleteReservationMailAsync(string szSerialKey, int nCompanyID, bool nCompanyIDSpecified, int nShainID, bool nShainIDSpecified, string szReservationListNo, string szPassword, string szSCloudID, object userState) {
             if ((this.DeleteReservationMailOperationCompleted == null)) {
@@ -686,12 +686,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Passes the mail-deletion outcome to ct.
+        /// Passes the mail-deletion outcome to deleteReservationMailCompleted.
         /// </summary>
         private void OnDeleteReservationMailOperationCompleted(object arg) {
-            if ((this.ct != null)) {
+            if ((this.deleteReservationMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ct(this, new DeleteReservationMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteReservationMailCompleted(this, new DeleteReservationMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -723,7 +723,7 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Starts deleting the list without blocking. The reply arrives through cu.
+        /// Starts deleting the list without blocking. The reply arrives through deleteReservationListCompleted.
         /// </summary>
         public void DeleteReservationListAsync(string szSerialKey, int nCompanyID, bool nCompanyIDSpecified, string szReservationListNo, string szPassword, string szSCloudID, object userState) {
             if ((this.DeleteReservationListOperationCompleted == null)) {
@@ -740,13 +740,13 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Wraps the list-deletion outcome as DeleteReservationListCompletedEventArgs and calls cu,
-        /// if cu is attached.
+        /// Wraps the list-deletion outcome as DeleteReservationListCompletedEventArgs and calls deleteReservationListCompleted,
+        /// if deleteReservationListCompleted is attached.
         /// </summary>
         private void OnDeleteReservationListOperationCompleted(object arg) {
-            if ((this.cu != null)) {
+            if ((this.deleteReservationListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new DeleteReservationListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteReservationListCompleted(this, new DeleteReservationListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

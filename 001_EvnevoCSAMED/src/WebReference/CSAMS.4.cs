@@ -68,14 +68,14 @@ namespace Evnevo.CSAMED.WebReference {
         /// directly.
         /// </summary>
         private void OnAuthenticateOperationCompleted(object arg) {
-            // When db is null the result is dropped without notice, and any error or cancellation
+            // When AuthenticateCompleted is null the result is dropped without notice, and any error or cancellation
             // is dropped with it.
-            if ((this.db != null)) {
+            if ((this.AuthenticateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied unchanged into the typed
                 // argument object, so an error on the server side appears only in its Error
                 // property.
-                this.db(this, new AuthenticateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AuthenticateCompleted(this, new AuthenticateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,10 +107,10 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnIsExistUserOperationCompleted(object arg) {
-            // Without a handler in dc, the completed lookup is discarded.
-            if ((this.dc != null)) {
+            // Without a handler in IsExistUserCompleted, the completed lookup is discarded.
+            if ((this.IsExistUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new IsExistUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsExistUserCompleted(this, new IsExistUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,10 +153,10 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnAddUserOperationCompleted(object arg) {
-            // If no handler is set in dd, the outcome of the registration is lost.
-            if ((this.dd != null)) {
+            // If no handler is set in AddUserCompleted, the outcome of the registration is lost.
+            if ((this.AddUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new AddUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddUserCompleted(this, new AddUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -247,10 +247,10 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnSendFileOperationCompleted(object arg) {
-            // If de is null, per-chunk results and errors are discarded.
-            if ((this.de != null)) {
+            // If SendFileCompleted is null, per-chunk results and errors are discarded.
+            if ((this.SendFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new SendFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendFileCompleted(this, new SendFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -444,9 +444,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
 
         private void OnGetDakokuDataCntOperationCompleted(object arg) {
-            if ((this.ev != null)) {
+            if ((this.GetDakokuDataCntCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ev(this, new GetDakokuDataCntCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDakokuDataCntCompleted(this, new GetDakokuDataCntCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

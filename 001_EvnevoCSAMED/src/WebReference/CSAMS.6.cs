@@ -38,9 +38,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnGetDakokuDataListOperationCompleted(object arg) {
-            if ((this.ew != null)) {
+            if ((this.GetDakokuDataListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ew(this, new GetDakokuDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDakokuDataListCompleted(this, new GetDakokuDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -74,9 +74,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnDeleteDakokuAllDataOperationCompleted(object arg) {
-            if ((this.ex != null)) {
+            if ((this.DeleteDakokuAllDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new DeleteDakokuAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteDakokuAllDataCompleted(this, new DeleteDakokuAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -108,9 +108,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnCreateNewSerialDataOperationCompleted(object arg) {
-            if ((this.ey != null)) {
+            if ((this.CreateNewSerialDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new CreateNewSerialDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateNewSerialDataCompleted(this, new CreateNewSerialDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -142,9 +142,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnAddOtherSvcUserOperationCompleted(object arg) {
-            if ((this.ez != null)) {
+            if ((this.AddOtherSvcUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ez(this, new AddOtherSvcUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddOtherSvcUserCompleted(this, new AddOtherSvcUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,9 +175,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnCheckIsRegPreVerSerialOperationCompleted(object arg) {
-            if ((this.fa != null)) {
+            if ((this.CheckIsRegPreVerSerialCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fa(this, new CheckIsRegPreVerSerialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckIsRegPreVerSerialCompleted(this, new CheckIsRegPreVerSerialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -212,9 +212,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnAuth_GeneralOperationCompleted(object arg) {
-            if ((this.fb != null)) {
+            if ((this.Auth_GeneralCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fb(this, new Auth_GeneralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Auth_GeneralCompleted(this, new Auth_GeneralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnSendFileCabinetOperationCompleted(object arg) {
-            if ((this.fc != null)) {
+            if ((this.SendFileCabinetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fc(this, new SendFileCabinetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendFileCabinetCompleted(this, new SendFileCabinetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -352,9 +352,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnCancelSendFileCabinetOperationCompleted(object arg) {
-            if ((this.fd != null)) {
+            if ((this.CancelSendFileCabinetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fd(this, new CancelSendFileCabinetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelSendFileCabinetCompleted(this, new CancelSendFileCabinetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -392,9 +392,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnAddInputUserHaishinAllDataOperationCompleted(object arg) {
-            if ((this.fe != null)) {
+            if ((this.AddInputUserHaishinAllDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fe(this, new AddInputUserHaishinAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddInputUserHaishinAllDataCompleted(this, new AddInputUserHaishinAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -430,9 +430,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnSynchronizedHaishinDataOperationCompleted(object arg) {
-            if ((this.ff != null)) {
+            if ((this.SynchronizedHaishinDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ff(this, new SynchronizedHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SynchronizedHaishinDataCompleted(this, new SynchronizedHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnGetInputUserHaishinListOperationCompleted(object arg) {
-            if ((this.fg != null)) {
+            if ((this.GetInputUserHaishinListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fg(this, new GetInputUserHaishinListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetInputUserHaishinListCompleted(this, new GetInputUserHaishinListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

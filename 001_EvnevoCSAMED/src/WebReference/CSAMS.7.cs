@@ -22,9 +22,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnDeleteInputUserHaishinAllDataOperationCompleted(object arg) {
-            if ((this.fh != null)) {
+            if ((this.DeleteInputUserHaishinAllDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fh(this, new DeleteInputUserHaishinAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteInputUserHaishinAllDataCompleted(this, new DeleteInputUserHaishinAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -58,9 +58,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnDeleteCabinetListOperationCompleted(object arg) {
-            if ((this.fi != null)) {
+            if ((this.DeleteCabinetListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fi(this, new DeleteCabinetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCabinetListCompleted(this, new DeleteCabinetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,9 +96,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnDeleteCabinetEmployeeOperationCompleted(object arg) {
-            if ((this.fj != null)) {
+            if ((this.DeleteCabinetEmployeeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fj(this, new DeleteCabinetEmployeeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCabinetEmployeeCompleted(this, new DeleteCabinetEmployeeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,9 +131,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnGetCompanyHaishinDataListOperationCompleted(object arg) {
-            if ((this.fk != null)) {
+            if ((this.GetCompanyHaishinDataListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fk(this, new GetCompanyHaishinDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCompanyHaishinDataListCompleted(this, new GetCompanyHaishinDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,9 +179,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnGetFileCabinetListOperationCompleted(object arg) {
-            if ((this.fl != null)) {
+            if ((this.GetFileCabinetListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fl(this, new GetFileCabinetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFileCabinetListCompleted(this, new GetFileCabinetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnGetCompanyHaishinDataOperationCompleted(object arg) {
-            if ((this.fm != null)) {
+            if ((this.GetCompanyHaishinDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fm(this, new GetCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCompanyHaishinDataCompleted(this, new GetCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -254,9 +254,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnAddCompanyHaishinDataOperationCompleted(object arg) {
-            if ((this.fn != null)) {
+            if ((this.AddCompanyHaishinDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fn(this, new AddCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddCompanyHaishinDataCompleted(this, new AddCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnDeleteCompanyHaishinDataOperationCompleted(object arg) {
-            if ((this.fo != null)) {
+            if ((this.DeleteCompanyHaishinDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fo(this, new DeleteCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCompanyHaishinDataCompleted(this, new DeleteCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,9 +326,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnUpdateCompanyHaishinDataOperationCompleted(object arg) {
-            if ((this.fp != null)) {
+            if ((this.UpdateCompanyHaishinDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fp(this, new UpdateCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCompanyHaishinDataCompleted(this, new UpdateCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnSendVerifyMailOperationCompleted(object arg) {
-            if ((this.fq != null)) {
+            if ((this.SendVerifyMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fq(this, new SendVerifyMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendVerifyMailCompleted(this, new SendVerifyMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +418,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnSendReDeliveryMailOperationCompleted(object arg) {
-            if ((this.fr != null)) {
+            if ((this.SendReDeliveryMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fr(this, new SendReDeliveryMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendReDeliveryMailCompleted(this, new SendReDeliveryMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnUpdateHaishinSumiYNOperationCompleted(object arg) {
-            if ((this.fs != null)) {
+            if ((this.UpdateHaishinSumiYNCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fs(this, new UpdateHaishinSumiYNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateHaishinSumiYNCompleted(this, new UpdateHaishinSumiYNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

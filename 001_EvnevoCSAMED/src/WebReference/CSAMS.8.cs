@@ -23,9 +23,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnGetInputUserHaishinDataOperationCompleted(object arg) {
-            if ((this.ft != null)) {
+            if ((this.GetInputUserHaishinDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ft(this, new GetInputUserHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetInputUserHaishinDataCompleted(this, new GetInputUserHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -63,9 +63,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnSendResetPassMailOperationCompleted(object arg) {
-            if ((this.fu != null)) {
+            if ((this.SendResetPassMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fu(this, new SendResetPassMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendResetPassMailCompleted(this, new SendResetPassMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,9 +104,9 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         private void OnGetHaishinExclusionStateOperationCompleted(object arg) {
-            if ((this.fv != null)) {
+            if ((this.GetHaishinExclusionStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fv(this, new GetHaishinExclusionStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetHaishinExclusionStateCompleted(this, new GetHaishinExclusionStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -152,13 +152,13 @@ namespace Evnevo.CSAMED.WebReference {
         
         /// <summary>
         /// Runs for success, failure and cancellation alike; the error and cancelled flags travel
-        /// in the event arguments and are not thrown. When p is null, the outcome is dropped
+        /// in the event arguments and are not thrown. When AuthenticateCompleted is null, the outcome is dropped
         /// without notice.
         /// </summary>
         private void OnAuthenticateOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.AuthenticateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new AuthenticateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AuthenticateCompleted(this, new AuthenticateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,13 +188,13 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Raises q only if attached; results, error, cancellation and user state pass through
+        /// Raises IsExistUserCompleted only if attached; results, error, cancellation and user state pass through
         /// unchanged.
         /// </summary>
         private void OnIsExistUserOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.IsExistUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new IsExistUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsExistUserCompleted(this, new IsExistUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,12 +234,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Raises r with the wrapped completion data when a handler is attached.
+        /// Raises AddUserCompleted with the wrapped completion data when a handler is attached.
         /// </summary>
         private void OnAddUserOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.AddUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new AddUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddUserCompleted(this, new AddUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -333,13 +333,13 @@ namespace Evnevo.CSAMED.WebReference {
         
         /// <summary>
         /// Called once per finished SendFile call. When many chunks are in flight, the user state
-        /// carried into the arguments is what identifies the call that ended. If s is null, nothing
+        /// carried into the arguments is what identifies the call that ended. If SendFileCompleted is null, nothing
         /// is raised.
         /// </summary>
         private void OnSendFileOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.SendFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new SendFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendFileCompleted(this, new SendFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

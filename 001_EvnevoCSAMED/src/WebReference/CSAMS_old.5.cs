@@ -4,7 +4,7 @@
  * pair of asynchronous methods that start the same exchange through InvokeAsync. On the
  * asynchronous path each operation keeps one callback delegate in a field, created on first use
  * and reused. When a call finishes, a private handler takes the base class's completion arguments
- * and, if the matching field is set, calls it with a typed argument object built from the results,
+ * and, if the matching event has handlers, calls it with a typed argument object built from the results,
  * error, cancel flag and user state. The list reads come in pairs: a count operation followed by a
  * list operation with an index and a count, so a large result can be fetched in slices. The
  * endpoint URL, timeout and pending asynchronous calls are kept by the inherited protocol object.
@@ -671,12 +671,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Forwards GetDakokuDataCnt completions when bj is set.
+        /// Forwards GetDakokuDataCnt completions when GetDakokuDataCntCompleted is set.
         /// </summary>
         private void OnGetDakokuDataCntOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.GetDakokuDataCntCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new GetDakokuDataCntCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDakokuDataCntCompleted(this, new GetDakokuDataCntCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -5,7 +5,7 @@
  * values from the following indexes, in signature order. Each operation's Async pair shares one
  * SendOrPostCallback field, created on first use, whose handler wraps the raw
  * InvokeCompletedEventArgs in an operation-specific event-args type and passes it on only when the
- * matching field (bk through bu) is non-null. Integer, boolean and date arguments travel with a
+ * matching Completed event has handlers. Integer, boolean and date arguments travel with a
  * matching Specified flag that the XML serializer uses to decide whether that element is written
  * at all.
  */
@@ -65,13 +65,13 @@ namespace Evnevo.CSAMED.WebReference {
         /// Error and Cancelled before using the results.
         /// </summary>
         private void OnGetDakokuDataListOperationCompleted(object arg) {
-            // When bk is null nothing is raised, so the results and any error from that call are
+            // When GetDakokuDataListCompleted is null nothing is raised, so the results and any error from that call are
             // silently discarded.
-            if ((this.bk != null)) {
+            if ((this.GetDakokuDataListCompleted != null)) {
                 // The cast holds because InvokeAsync always completes with an
                 // InvokeCompletedEventArgs as the callback argument.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new GetDakokuDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDakokuDataListCompleted(this, new GetDakokuDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,10 +124,10 @@ namespace Evnevo.CSAMED.WebReference {
         /// error, cancel flag and userState together.
         /// </summary>
         private void OnDeleteDakokuAllDataOperationCompleted(object arg) {
-            // With bl null the completion, including any failure, is dropped without notice.
-            if ((this.bl != null)) {
+            // With DeleteDakokuAllDataCompleted null the completion, including any failure, is dropped without notice.
+            if ((this.DeleteDakokuAllDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new DeleteDakokuAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteDakokuAllDataCompleted(this, new DeleteDakokuAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -170,12 +170,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Runs for success, failure and cancellation alike; nothing is raised when bm is null.
+        /// Runs for success, failure and cancellation alike; nothing is raised when CreateNewSerialDataCompleted is null.
         /// </summary>
         private void OnCreateNewSerialDataOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.CreateNewSerialDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new CreateNewSerialDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateNewSerialDataCompleted(this, new CreateNewSerialDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,13 +222,13 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Wraps the results in AddOtherSvcUserCompletedEventArgs; when bn is null the completion
+        /// Wraps the results in AddOtherSvcUserCompletedEventArgs; when AddOtherSvcUserCompleted is null the completion
         /// is dropped.
         /// </summary>
         private void OnAddOtherSvcUserOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.AddOtherSvcUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new AddOtherSvcUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddOtherSvcUserCompleted(this, new AddOtherSvcUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,12 +270,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Nothing is raised when bo is null, so the result and any error are lost.
+        /// Nothing is raised when CheckIsRegPreVerSerialCompleted is null, so the result and any error are lost.
         /// </summary>
         private void OnCheckIsRegPreVerSerialOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.CheckIsRegPreVerSerialCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new CheckIsRegPreVerSerialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckIsRegPreVerSerialCompleted(this, new CheckIsRegPreVerSerialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -323,12 +323,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Wraps the results for the handler; when bp is null nothing is raised.
+        /// Wraps the results for the handler; when Auth_GeneralCompleted is null nothing is raised.
         /// </summary>
         private void OnAuth_GeneralOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.Auth_GeneralCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new Auth_GeneralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Auth_GeneralCompleted(this, new Auth_GeneralCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,10 +441,10 @@ namespace Evnevo.CSAMED.WebReference {
         /// SendFileCabinetCompletedEventArgs.
         /// </summary>
         private void OnSendFileCabinetOperationCompleted(object arg) {
-            // With bq null the upload result, including any error, is discarded.
-            if ((this.bq != null)) {
+            // With SendFileCabinetCompleted null the upload result, including any error, is discarded.
+            if ((this.SendFileCabinetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new SendFileCabinetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendFileCabinetCompleted(this, new SendFileCabinetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -503,12 +503,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Nothing is raised when br is null, so a failed withdrawal goes unreported.
+        /// Nothing is raised when CancelSendFileCabinetCompleted is null, so a failed withdrawal goes unreported.
         /// </summary>
         private void OnCancelSendFileCabinetOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.CancelSendFileCabinetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new CancelSendFileCabinetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelSendFileCabinetCompleted(this, new CancelSendFileCabinetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -558,13 +558,13 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Wraps the results in AddInputUserHaishinAllDataCompletedEventArgs; when bs is null the
+        /// Wraps the results in AddInputUserHaishinAllDataCompletedEventArgs; when AddInputUserHaishinAllDataCompleted is null the
         /// completion is dropped.
         /// </summary>
         private void OnAddInputUserHaishinAllDataOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.AddInputUserHaishinAllDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new AddInputUserHaishinAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddInputUserHaishinAllDataCompleted(this, new AddInputUserHaishinAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -610,12 +610,12 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Runs for success, failure and cancellation; nothing is raised when bt is null.
+        /// Runs for success, failure and cancellation; nothing is raised when SynchronizedHaishinDataCompleted is null.
         /// </summary>
         private void OnSynchronizedHaishinDataOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.SynchronizedHaishinDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new SynchronizedHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SynchronizedHaishinDataCompleted(this, new SynchronizedHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -665,10 +665,10 @@ namespace Evnevo.CSAMED.WebReference {
         /// Wraps the completion data for the handler; the list is not read here.
         /// </summary>
         private void OnGetInputUserHaishinListOperationCompleted(object arg) {
-            // With bu null the fetched list and any error are discarded.
-            if ((this.bu != null)) {
+            // With GetInputUserHaishinListCompleted null the fetched list and any error are discarded.
+            if ((this.GetInputUserHaishinListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new GetInputUserHaishinListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetInputUserHaishinListCompleted(this, new GetInputUserHaishinListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

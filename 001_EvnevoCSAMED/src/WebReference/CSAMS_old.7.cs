@@ -6,7 +6,7 @@
  * where slot 0 is always the string result and later slots fill the out parameters in declaration
  * order. The async path creates one SendOrPostCallback per operation on first use and hands it to
  * InvokeAsync. The matching completion handler then wraps the raw reply in a typed args object and
- * passes it to a two-letter handler field, but only if that field is set. Numeric and boolean
+ * passes it to the operation's Completed event, but only if that event has handlers. Numeric and boolean
  * arguments travel with a paired Specified flag that decides whether the value is serialized at
  * all.
  */
@@ -42,16 +42,16 @@ namespace Evnevo.CSAMED.WebReference {
         /// which in a Windows Forms app is the UI thread that started it.
         /// </summary>
         private void OnDeleteInputUserHaishinAllDataOperationCompleted(object arg) {
-            // When bv is null the completion is dropped without any notice, so a caller must
+            // When DeleteInputUserHaishinAllDataCompleted is null the completion is dropped without any notice, so a caller must
             // attach its handler before starting the async call to see the outcome.
-            if ((this.bv != null)) {
+            if ((this.DeleteInputUserHaishinAllDataCompleted != null)) {
                 // The framework always hands this callback an InvokeCompletedEventArgs, which is
                 // why the cast holds; it carries the raw reply array together with any error, the
                 // cancel flag and the caller's token.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // UserState comes back exactly as it was passed to the async overload, letting a
                 // caller with several requests in flight match each completion to its request.
-                this.bv(this, new DeleteInputUserHaishinAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteInputUserHaishinAllDataCompleted(this, new DeleteInputUserHaishinAllDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,13 +104,13 @@ namespace Evnevo.CSAMED.WebReference {
         /// and the caller should not read the result.
         /// </summary>
         private void OnDeleteCabinetListOperationCompleted(object arg) {
-            // Only a non-null bw is called, so a missing handler means the status string of this
+            // Only a non-null DeleteCabinetListCompleted is called, so a missing handler means the status string of this
             // call is never seen.
-            if ((this.bw != null)) {
+            if ((this.DeleteCabinetListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A fresh DeleteCabinetListCompletedEventArgs is built for every completion, so
                 // handlers may keep a reference to it without it being overwritten by later calls.
-                this.bw(this, new DeleteCabinetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCabinetListCompleted(this, new DeleteCabinetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,7 +137,7 @@ namespace Evnevo.CSAMED.WebReference {
         
         /// <remarks/>
         public void DeleteCabinetEmployeeAsync(string szSerialKey, string szPassword, string szSCloudID, string szShainID, string szCompanyID) {
-            // Passes null as the token; any outcome is reported only through the bx handler.
+            // Passes null as the token; any outcome is reported only through the DeleteCabinetEmployeeCompleted handler.
             this.DeleteCabinetEmployeeAsync(szSerialKey, szPassword, szSCloudID, szShainID, szCompanyID, null);
         }
         
@@ -161,13 +161,13 @@ namespace Evnevo.CSAMED.WebReference {
         
         /// <summary>
         /// Turns the raw InvokeCompletedEventArgs into the typed args for DeleteCabinetEmployee and
-        /// hands it to bx.
+        /// hands it to DeleteCabinetEmployeeCompleted.
         /// </summary>
         private void OnDeleteCabinetEmployeeOperationCompleted(object arg) {
-            // Skips all work when bx is null, so no args object is built for unobserved calls.
-            if ((this.bx != null)) {
+            // Skips all work when DeleteCabinetEmployeeCompleted is null, so no args object is built for unobserved calls.
+            if ((this.DeleteCabinetEmployeeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new DeleteCabinetEmployeeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCabinetEmployeeCompleted(this, new DeleteCabinetEmployeeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,7 +196,7 @@ namespace Evnevo.CSAMED.WebReference {
         /// <remarks/>
         public void GetCompanyHaishinDataListAsync(string szSerialKey, string szPassword, string szSCloudID) {
             // Forwards with a null token to the full overload; the list later arrives through the
-            // bz handler.
+            // GetCompanyHaishinDataListCompleted handler.
             this.GetCompanyHaishinDataListAsync(szSerialKey, szPassword, szSCloudID, null);
         }
         
@@ -221,11 +221,11 @@ namespace Evnevo.CSAMED.WebReference {
         /// company list from the same Results array.
         /// </summary>
         private void OnGetCompanyHaishinDataListOperationCompleted(object arg) {
-            // No handler in bz means the fetched company list is discarded once the request
+            // No handler in GetCompanyHaishinDataListCompleted means the fetched company list is discarded once the request
             // finishes.
-            if ((this.bz != null)) {
+            if ((this.GetCompanyHaishinDataListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new GetCompanyHaishinDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCompanyHaishinDataListCompleted(this, new GetCompanyHaishinDataListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -293,10 +293,10 @@ namespace Evnevo.CSAMED.WebReference {
         /// GetFileCabinetListCompletedEventArgs.
         /// </summary>
         private void OnGetFileCabinetListOperationCompleted(object arg) {
-            // When ca is null, nothing happens and the reply is dropped.
-            if ((this.ca != null)) {
+            // When GetFileCabinetListCompleted is null, nothing happens and the reply is dropped.
+            if ((this.GetFileCabinetListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new GetFileCabinetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFileCabinetListCompleted(this, new GetFileCabinetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,7 +322,7 @@ namespace Evnevo.CSAMED.WebReference {
         
         /// <remarks/>
         public void GetCompanyHaishinDataAsync(string szSerialKey, string szPassword, string szSCloudID, string szCompanyID) {
-            // Null token forwarded; the result arrives through cb.
+            // Null token forwarded; the result arrives through GetCompanyHaishinDataCompleted.
             this.GetCompanyHaishinDataAsync(szSerialKey, szPassword, szSCloudID, szCompanyID, null);
         }
         
@@ -345,10 +345,10 @@ namespace Evnevo.CSAMED.WebReference {
         /// status and the record.
         /// </summary>
         private void OnGetCompanyHaishinDataOperationCompleted(object arg) {
-            // Skipped entirely when cb is null.
-            if ((this.cb != null)) {
+            // Skipped entirely when GetCompanyHaishinDataCompleted is null.
+            if ((this.GetCompanyHaishinDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new GetCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCompanyHaishinDataCompleted(this, new GetCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,7 +379,7 @@ namespace Evnevo.CSAMED.WebReference {
         
         /// <remarks/>
         public void AddCompanyHaishinDataAsync(string szSerialKey, string szPassword, string szSCloudID, CompanyHaishinStruct comp) {
-            // Null token forwarded; the new id later arrives through the cc handler.
+            // Null token forwarded; the new id later arrives through the AddCompanyHaishinDataCompleted handler.
             this.AddCompanyHaishinDataAsync(szSerialKey, szPassword, szSCloudID, comp, null);
         }
         
@@ -402,10 +402,10 @@ namespace Evnevo.CSAMED.WebReference {
         /// AddCompanyHaishinDataCompletedEventArgs.
         /// </summary>
         private void OnAddCompanyHaishinDataOperationCompleted(object arg) {
-            // Without cc, the new company id from an async add is never delivered.
-            if ((this.cc != null)) {
+            // Without AddCompanyHaishinDataCompleted, the new company id from an async add is never delivered.
+            if ((this.AddCompanyHaishinDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new AddCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddCompanyHaishinDataCompleted(this, new AddCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -447,13 +447,13 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Creates DeleteCompanyHaishinDataCompletedEventArgs from the reply and gives it to cd.
+        /// Creates DeleteCompanyHaishinDataCompletedEventArgs from the reply and gives it to DeleteCompanyHaishinDataCompleted.
         /// </summary>
         private void OnDeleteCompanyHaishinDataOperationCompleted(object arg) {
-            // Calls cd only when it is set.
-            if ((this.cd != null)) {
+            // Calls DeleteCompanyHaishinDataCompleted only when it is set.
+            if ((this.DeleteCompanyHaishinDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new DeleteCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCompanyHaishinDataCompleted(this, new DeleteCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -496,13 +496,13 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Delivers the update's status to the ce handler.
+        /// Delivers the update's status to the UpdateCompanyHaishinDataCompleted handler.
         /// </summary>
         private void OnUpdateCompanyHaishinDataOperationCompleted(object arg) {
-            // No ce means the outcome of the async update is never seen.
-            if ((this.ce != null)) {
+            // No UpdateCompanyHaishinDataCompleted means the outcome of the async update is never seen.
+            if ((this.UpdateCompanyHaishinDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new UpdateCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCompanyHaishinDataCompleted(this, new UpdateCompanyHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -549,13 +549,13 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Reports the mail call's status to cf through SendVerifyMailCompletedEventArgs.
+        /// Reports the mail call's status to SendVerifyMailCompleted through SendVerifyMailCompletedEventArgs.
         /// </summary>
         private void OnSendVerifyMailOperationCompleted(object arg) {
-            // Does nothing when cf is null.
-            if ((this.cf != null)) {
+            // Does nothing when SendVerifyMailCompleted is null.
+            if ((this.SendVerifyMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new SendVerifyMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendVerifyMailCompleted(this, new SendVerifyMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -618,13 +618,13 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Gives the re-delivery status to cg via SendReDeliveryMailCompletedEventArgs.
+        /// Gives the re-delivery status to SendReDeliveryMailCompleted via SendReDeliveryMailCompletedEventArgs.
         /// </summary>
         private void OnSendReDeliveryMailOperationCompleted(object arg) {
-            // Skipped when cg is null.
-            if ((this.cg != null)) {
+            // Skipped when SendReDeliveryMailCompleted is null.
+            if ((this.SendReDeliveryMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new SendReDeliveryMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendReDeliveryMailCompleted(this, new SendReDeliveryMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -685,15 +685,15 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Delivers the status of the delivered-flag update to ch.
+        /// Delivers the status of the delivered-flag update to UpdateHaishinSumiYNCompleted.
         /// </summary>
         private void OnUpdateHaishinSumiYNOperationCompleted(object arg) {
-            // When ch is null, the completion is dropped.
-            if ((this.ch != null)) {
+            // When UpdateHaishinSumiYNCompleted is null, the completion is dropped.
+            if ((this.UpdateHaishinSumiYNCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Builds a fresh UpdateHaishinSumiYNCompletedEventArgs per call from the raw reply
                 // fields.
-                this.ch(this, new UpdateHaishinSumiYNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateHaishinSumiYNCompleted(this, new UpdateHaishinSumiYNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

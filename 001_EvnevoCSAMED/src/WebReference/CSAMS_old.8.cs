@@ -6,7 +6,7 @@
  * values in declaration order. An asynchronous call creates one SendOrPostCallback per operation
  * the first time it is needed and passes it to InvokeAsync together with the caller's userState.
  * That callback wraps the InvokeCompletedEventArgs in an operation-specific args object and calls
- * the delegate held in the matching two-letter field. Integer arguments travel with a companion
+ * the matching Completed event. Integer arguments travel with a companion
  * Specified flag, which decides whether their element is written at all.
  */
 namespace Evnevo.CSAMED.WebReference {
@@ -47,16 +47,16 @@ namespace Evnevo.CSAMED.WebReference {
         /// current when the call started, which in Windows Forms is normally the UI thread.
         /// </summary>
         private void OnGetInputUserHaishinDataOperationCompleted(object arg) {
-            // If nothing is attached to ci, the outcome of the call, including any error, is
+            // If nothing is attached to GetInputUserHaishinDataCompleted, the outcome of the call, including any error, is
             // discarded without notice.
-            if ((this.ci != null)) {
+            if ((this.GetInputUserHaishinDataCompleted != null)) {
                 // The cast holds because this method is only ever passed to InvokeAsync as its
                 // completion callback, and InvokeAsync supplies InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded unchanged. Only the
                 // wrapper type changes, and it is the object the listener reads the decoded reply
                 // from.
-                this.ci(this, new GetInputUserHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetInputUserHaishinDataCompleted(this, new GetInputUserHaishinDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -103,7 +103,7 @@ namespace Evnevo.CSAMED.WebReference {
             if ((this.SendResetPassMailOperationCompleted == null)) {
                 this.SendResetPassMailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSendResetPassMailOperationCompleted);
             }
-            // Returns at once. The reply reaches the caller only through cj, as
+            // Returns at once. The reply reaches the caller only through SendResetPassMailCompleted, as
             // SendResetPassMailCompletedEventArgs.
             this.InvokeAsync("SendResetPassMail", new object[] {
                         szSerialKey,
@@ -116,13 +116,13 @@ namespace Evnevo.CSAMED.WebReference {
         
         /// <summary>
         /// Has the same shape as the other completion handlers but builds
-        /// SendResetPassMailCompletedEventArgs and calls cj. If the args type and the field were
+        /// SendResetPassMailCompletedEventArgs and calls SendResetPassMailCompleted. If the args type and the event were
         /// mismatched, listeners of one operation would receive another operation's results.
         /// </summary>
         private void OnSendResetPassMailOperationCompleted(object arg) {
-            if ((this.cj != null)) {
+            if ((this.SendResetPassMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cj(this, new SendResetPassMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendResetPassMailCompleted(this, new SendResetPassMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,13 +179,13 @@ namespace Evnevo.CSAMED.WebReference {
         }
         
         /// <summary>
-        /// Completion for the exclusion-state query, passed to ck. When ck is null, the state that
+        /// Completion for the exclusion-state query, passed to GetHaishinExclusionStateCompleted. When GetHaishinExclusionStateCompleted is null, the state that
         /// was read is lost.
         /// </summary>
         private void OnGetHaishinExclusionStateOperationCompleted(object arg) {
-            if ((this.ck != null)) {
+            if ((this.GetHaishinExclusionStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ck(this, new GetHaishinExclusionStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetHaishinExclusionStateCompleted(this, new GetHaishinExclusionStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -4,10 +4,6 @@
 namespace Evnevo.CSAMED.WebReference {
 
     public partial class CSAMS {
-        private AuthenticateCompletedEventHandler db;
-        private IsExistUserCompletedEventHandler dc;
-        private AddUserCompletedEventHandler dd;
-        private SendFileCompletedEventHandler de;
         private GetSerialNoCompletedEventHandler getSerialNoCompleted;
         private GetMaxStorageVolCompletedEventHandler getMaxStorageVolCompleted;
         private GetUseStorageVolCompletedEventHandler getUseStorageVolCompleted;
@@ -36,33 +32,6 @@ namespace Evnevo.CSAMED.WebReference {
         private GetInputUserDataListCompletedEventHandler getInputUserDataListCompleted;
         private GetKintaiDataCntCompletedEventHandler getKintaiDataCntCompleted;
         private GetKintaiDataListCompletedEventHandler getKintaiDataListCompleted;
-        private GetDakokuDataCntCompletedEventHandler ev;
-        private GetDakokuDataListCompletedEventHandler ew;
-        private DeleteDakokuAllDataCompletedEventHandler ex;
-        private CreateNewSerialDataCompletedEventHandler ey;
-        private AddOtherSvcUserCompletedEventHandler ez;
-        private CheckIsRegPreVerSerialCompletedEventHandler fa;
-        private Auth_GeneralCompletedEventHandler fb;
-        private SendFileCabinetCompletedEventHandler fc;
-        private CancelSendFileCabinetCompletedEventHandler fd;
-        private AddInputUserHaishinAllDataCompletedEventHandler fe;
-        private SynchronizedHaishinDataCompletedEventHandler ff;
-        private GetInputUserHaishinListCompletedEventHandler fg;
-        private DeleteInputUserHaishinAllDataCompletedEventHandler fh;
-        private DeleteCabinetListCompletedEventHandler fi;
-        private DeleteCabinetEmployeeCompletedEventHandler fj;
-        private GetCompanyHaishinDataListCompletedEventHandler fk;
-        private GetFileCabinetListCompletedEventHandler fl;
-        private GetCompanyHaishinDataCompletedEventHandler fm;
-        private AddCompanyHaishinDataCompletedEventHandler fn;
-        private DeleteCompanyHaishinDataCompletedEventHandler fo;
-        private UpdateCompanyHaishinDataCompletedEventHandler fp;
-        private SendVerifyMailCompletedEventHandler fq;
-        private SendReDeliveryMailCompletedEventHandler fr;
-        private UpdateHaishinSumiYNCompletedEventHandler fs;
-        private GetInputUserHaishinDataCompletedEventHandler ft;
-        private SendResetPassMailCompletedEventHandler fu;
-        private GetHaishinExclusionStateCompletedEventHandler fv;
         private GetCabinetInfoDatetimeListCompletedEventHandler getCabinetInfoDatetimeListCompleted;
         private ForcedInterruptionHaishinExclusionStateCompletedEventHandler forcedInterruptionHaishinExclusionStateCompleted;
         private GetAllReservationListCompletedEventHandler getAllReservationListCompleted;
@@ -110,33 +79,6 @@ namespace Evnevo.CSAMED.WebReference {
         private GetInputUserDataListCompletedEventHandler getInputUserDataListCompleted;
         private GetKintaiDataCntCompletedEventHandler getKintaiDataCntCompleted;
         private GetKintaiDataListCompletedEventHandler getKintaiDataListCompleted;
-        private GetDakokuDataCntCompletedEventHandler bj;
-        private GetDakokuDataListCompletedEventHandler bk;
-        private DeleteDakokuAllDataCompletedEventHandler bl;
-        private CreateNewSerialDataCompletedEventHandler bm;
-        private AddOtherSvcUserCompletedEventHandler bn;
-        private CheckIsRegPreVerSerialCompletedEventHandler bo;
-        private Auth_GeneralCompletedEventHandler bp;
-        private SendFileCabinetCompletedEventHandler bq;
-        private CancelSendFileCabinetCompletedEventHandler br;
-        private AddInputUserHaishinAllDataCompletedEventHandler bs;
-        private SynchronizedHaishinDataCompletedEventHandler bt;
-        private GetInputUserHaishinListCompletedEventHandler bu;
-        private DeleteInputUserHaishinAllDataCompletedEventHandler bv;
-        private DeleteCabinetListCompletedEventHandler bw;
-        private DeleteCabinetEmployeeCompletedEventHandler bx;
-        private GetCompanyHaishinDataListCompletedEventHandler bz;
-        private GetFileCabinetListCompletedEventHandler ca;
-        private GetCompanyHaishinDataCompletedEventHandler cb;
-        private AddCompanyHaishinDataCompletedEventHandler cc;
-        private DeleteCompanyHaishinDataCompletedEventHandler cd;
-        private UpdateCompanyHaishinDataCompletedEventHandler ce;
-        private SendVerifyMailCompletedEventHandler cf;
-        private SendReDeliveryMailCompletedEventHandler cg;
-        private UpdateHaishinSumiYNCompletedEventHandler ch;
-        private GetInputUserHaishinDataCompletedEventHandler ci;
-        private SendResetPassMailCompletedEventHandler cj;
-        private GetHaishinExclusionStateCompletedEventHandler ck;
         private GetCabinetInfoDatetimeListCompletedEventHandler getCabinetInfoDatetimeListCompleted;
         private ForcedInterruptionHaishinExclusionStateCompletedEventHandler forcedInterruptionHaishinExclusionStateCompleted;
         private GetAllReservationListCompletedEventHandler getAllReservationListCompleted;
@@ -153,10 +95,6 @@ namespace Evnevo.CSAMED.WebReference {
         private CheckReservationMailShainExistCompletedEventHandler checkReservationMailShainExistCompleted;
         private GetServerTimeCompletedEventHandler getServerTimeCompleted;
         private GetReservationListResultCompletedEventHandler getReservationListResultCompleted;
-        private AuthenticateCompletedEventHandler p;
-        private IsExistUserCompletedEventHandler q;
-        private AddUserCompletedEventHandler r;
-        private SendFileCompletedEventHandler s;
     }
 
     public delegate void AddBumonAllDataCompletedEventHandler(object sender, AddBumonAllDataCompletedEventArgs e);

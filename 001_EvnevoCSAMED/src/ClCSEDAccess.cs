@@ -744,7 +744,7 @@ namespace Evnevo.CSAMED
                 }
 
                 int n = CurrVersion == "" ? 0 : Convert.ToInt32(CurrVersion.Substring(0, 2)) ;
-				while(n > 14)	//	0902.datで見付からない場合は、SADB_Market.datを見る。このバージョン情報は0901のSADB_Market.datから
+				while(n > Def.SADB_STARTED_VERSION)	//	0902.datで見付からない場合は、SADB_Market.datを見る。このバージョン情報は0901のSADB_Market.datから
 				{
 					szSettingFilePath = szSettingFilePath.Replace(n.ToString(), (n - 1).ToString());
 					if (!File.Exists(szSettingFilePath))
@@ -786,8 +786,7 @@ namespace Evnevo.CSAMED
 						{
 							if (!Def.ListSerial.Exists(delegate(string element)
 							{
-								bool result_EQ_Serial = (element == NewSerial.Trim().Substring(0, 3).ToLower());
-								return result_EQ_Serial;
+								return element == NewSerial.Trim().Substring(0, 3).ToLower();
 							}))
 							{
 								eUpdateLoginInfoParam = Def.RegStatus.NgPass;
@@ -949,9 +948,7 @@ namespace Evnevo.CSAMED
                 {
                     BinaryFormatter formatter = new BinaryFormatter();
                     formatter.Binder = new SettingsBinder();
-                    T value = (T)formatter.Deserialize(fs);
-
-                    return value;
+                    return (T)formatter.Deserialize(fs);
                 }
         }
         private void _LoadEnv(string fpath, out string sSerialKey, out string sPassword)
@@ -1523,9 +1520,7 @@ namespace Evnevo.CSAMED
             this._mem = new MemoryStream();
             bitmap.Save(this._mem, ImageFormat.Png);
             bitmap.Dispose();
-            string szErrMsg = string.Empty;
-
-            szErrMsg = "キャビネットへファイルを保存しています...";
+            string szErrMsg = "キャビネットへファイルを保存しています...";
             ProgressResult result;
 			this._ShowProgressForm(SendFileCabinetProgress, new object[0], FileName, "キャビネット", szErrMsg, true, out result);
             return result.Err;
@@ -1552,13 +1547,13 @@ namespace Evnevo.CSAMED
             {
                 ConfigHelper configHelper = new ConfigHelper();
                 configHelper.Load();
-                bool isCustomSplitSizeFileExist = configHelper.SplitSize == -1 ? false : true;
-                long splitSize = 1000000L;
+                bool isCustomSplitSizeFileExist = configHelper.SplitSize != -1;
+                long splitSize = Def.FILE_READBYTESIZE;
 
                 if (isCustomSplitSizeFileExist)
                     splitSize = configHelper.SplitSize;
                 else
-                    splitSize = (SplitSize > 0 ? SplitSize : 1000000L);
+                    splitSize = (SplitSize > 0 ? SplitSize : Def.FILE_READBYTESIZE);
 
                 using (FileStream fileStream = new FileStream(FromFilePath, FileMode.Open, FileAccess.Read))
                 {
@@ -1576,7 +1571,7 @@ namespace Evnevo.CSAMED
                         #region キャビネットの有無はもはや関係ない
                         szErrMsg = _soap.SendFileCabinet(SerialKey, this.EncryptedPass, _SCloudID, ProductInfo, FileName,
                             szFileDate, true, CompanyID, true, FileDate, true, FileTime, true,
-                            FileTypeCabinet, true, ShainID, true, szProductInfo, partBytes.ToArray(), partBytes.Length.ToString(), 
+                            FileTypeCabinet, true, ShainID, true, szProductInfo, partBytes, partBytes.Length.ToString(), 
                             HozonKikan, true, nFileNo, true, (int)nMaxCount, true, base64Image,
                             fileSize.ToString(), nShiharaiYMD, true, ReservationListNo.ToString());
 

@@ -113,33 +113,33 @@ namespace Evnevo.CSAMED.Forms
             strRet = "001|正常終了";
             iconMessageBox = MessageBoxIcon.Asterisk;
             bAddFlg = false;
-            string[] strArray = szErrMsg.Split(new char[] { '|' });
+            string[] result = szErrMsg.Split(new char[] { '|' });
             // Splits the third field on ':' so the detail text sits at index 1. For example,
             // "NG|x|E100:timeout" matches no known code and yields the message
             // "アプリケーションエラーが発生しました。timeout" with the Hand icon.
-            string[] strArray2 = (strArray.Length > 2) ? strArray[2].Split(new char[] { ':' }) : null;
-            if (strArray[0] == "OK")
+            string[] ResultExceptSerial = (result.Length > 2) ? result[2].Split(new char[] { ':' }) : null;
+            if (result[0] == "OK")
             {
                 // This is an exact comparison, so a third field of "S000:detail" does not match it
                 // and falls through to the abnormal-end branch.
-                if (strArray[2] == "S000")
+                if (result[2] == "S000")
                 {
                     return true;
                 }
-                strRet = string.Format("999|異常終了|{0}", strArray2.Length > 1 ? strArray2[1] : strArray[2]);
+                strRet = string.Format("999|異常終了|{0}", ResultExceptSerial.Length > 1 ? ResultExceptSerial[1] : result[2]);
                 iconMessageBox = MessageBoxIcon.Exclamation;
                 return true;
             }
-            if (strArray[0] == "NG")
+            if (result[0] == "NG")
             {
-                if (strArray[2] == "S001" || strArray[2] == "S001SC" || strArray[2] == "S016SC")
+                if (result[2] == "S001" || result[2] == "S001SC" || result[2] == "S016SC")
                 {
                     strRet = "認証に失敗しました。\nシリアルナンバーまたはパスワードが間違っています。";
                     iconMessageBox = MessageBoxIcon.Exclamation;
                     this.txtSerial.Focus();
                     return false;
                 }
-                if (strArray[2] == "S002")
+                if (result[2] == "S002")
                 {
                     strRet = "認証に失敗しました。\nシリアルナンバーまたはパスワードが間違っています。";
                     iconMessageBox = MessageBoxIcon.Exclamation;
@@ -149,19 +149,19 @@ namespace Evnevo.CSAMED.Forms
                 // S005SC and S006SC record a free or paid term limit in l_TimeLimitFlg and fall
                 // through to return true, so the login still succeeds and the caller reads the
                 // status.
-                if (strArray[2] == "S005SC")
+                if (result[2] == "S005SC")
                 {
                     this.l_TimeLimitFlg = Def.TERMSTATUS.FREELIMIT;
                 }
-                else if (strArray[2] == "S006SC")
+                else if (result[2] == "S006SC")
                 {
                     this.l_TimeLimitFlg = Def.TERMSTATUS.PAYLIMIT;
                 }
-                else if (strArray[2] == "S008SC")
+                else if (result[2] == "S008SC")
                 {
                     bAddFlg = true;
                 }
-                else if (strArray[2] == "S009SC")
+                else if (result[2] == "S009SC")
                 {
                     strRet = "ログイン認証に失敗しました。\r\n恐れ入りますが、弊社お問合せ窓口までご連絡ください。";
                     iconMessageBox = MessageBoxIcon.Exclamation;
@@ -169,14 +169,14 @@ namespace Evnevo.CSAMED.Forms
                 }
                 else
                 {
-                    if (strArray[2] == "S017SC")
+                    if (result[2] == "S017SC")
                     {
                         strRet = "すでに安心データバンクのバージョンアップが完了しています。\r\n最新バージョンの製品から安心データバンクをご利用ください。\r\n古いバージョンの製品から安心データバンクをご利用になりたい場合は、最新バージョンの製品のシリアルナンバーを使って、古いバージョンの製品の安心データバンクへログインしてください。";
                         iconMessageBox = MessageBoxIcon.Exclamation;
                         this.txtSerial.Focus();
                         return false;
                     }
-                    strRet = string.Format("アプリケーションエラーが発生しました。{0}", strArray2.Length > 1 ? strArray2[1] : strArray[2]);
+                    strRet = string.Format("アプリケーションエラーが発生しました。{0}", ResultExceptSerial.Length > 1 ? ResultExceptSerial[1] : result[2]);
                     iconMessageBox = MessageBoxIcon.Hand;
                     return true;
                 }
@@ -508,14 +508,14 @@ namespace Evnevo.CSAMED.Forms
         /// </summary>
         private void OnLoginBtn(object sender, EventArgs e)
         {
-            bool isError = false;
+            bool isPassed = false;
             string szErrMsg = string.Empty;
             string strRet;
             MessageBoxIcon iconMessageBox = MessageBoxIcon.Asterisk;
             
             this.ViewData(false);
-            isError = this.CheckError(out szErrMsg, out iconMessageBox);
-            if (!isError)
+            isPassed = this.CheckError(out szErrMsg, out iconMessageBox);
+            if (!isPassed)
             {
                 // The standard authentication-failure text is routed to
                 // UnmanagedMethods.MessageBox with the serial and product info. Every other
@@ -566,11 +566,11 @@ namespace Evnevo.CSAMED.Forms
 
                 szErrMsg = strRet;
                 bool isUpdate = false;
-                isError = this.CheckError_Authentication(szErrMsg, out strRet, out iconMessageBox, out isUpdate);
+                isPassed = this.CheckError_Authentication(szErrMsg, out strRet, out iconMessageBox, out isUpdate);
                 // A false result means the reply code must block the login. A true result with
                 // non-success text (for example S009SC or an unknown NG code) does not show strRet
                 // and continues to the OK result below.
-                if (!isError)
+                if (!isPassed)
                 {
                     if (strRet == "認証に失敗しました。\nシリアルナンバーまたはパスワードが間違っています。")
                     {
@@ -659,7 +659,7 @@ namespace Evnevo.CSAMED.Forms
                 // A stored serial whose first four characters are "s000" in any case is cleared
                 // before display. The length check keeps Substring(0, 4) from throwing on shorter
                 // serials.
-                if ((this.SerialKey.Length > 3) && (this.SerialKey.Substring(0, 4).ToLower() == "s000"))
+                if ((this.SerialKey.Length > 3) && (this.SerialKey.Substring(0, 4).ToLower() == Def.MSTR_SERIAL))
                 {
                     this.SerialKey = string.Empty;
                 }

@@ -26,12 +26,12 @@ namespace Evnevo.PrivateService.API
             switch (authMethod)
             {
                 // カードプロファイル
-                case "01":
+                case Defines.AUMETHOD_CERT:
                     PSAuthorizedTypeManager.authorizedType = AuthorizedType.cert;
                     break;
 
                 // gBizID
-                case "02":
+                case Defines.AUMETHOD_GBUSINESS:
                     PSAuthorizedTypeManager.authorizedType = AuthorizedType.gBizID;
                     break;
 

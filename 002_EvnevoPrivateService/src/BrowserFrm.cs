@@ -195,7 +195,7 @@ namespace Evnevo.PrivateService
         {
             // NGBadRequest is the default, returned with an empty JsonString when the URL holds
             // neither the success text nor error_code.
-            PSErrCode result = PSErrCode.NGBadRequest;
+            PSErrCode ret = PSErrCode.NGBadRequest;
 
             string resultAccessKeyBegin = "{\"metadata\": " +
                 "{\"title\": \"申請者認証（GビジネスID）\",\"detail\": \"正常発行されました。\"}," +
@@ -226,10 +226,8 @@ namespace Evnevo.PrivateService
                     }
 
                 }
-                string resultAccesKeyValue = string.Empty;
-                resultAccesKeyValue = resultAccessKeyBegin + accessKey + resultAccessKeyEnd;
-                JsonString = resultAccesKeyValue;
-                result = PSErrCode.OK;
+                JsonString = resultAccessKeyBegin + accessKey + resultAccessKeyEnd;
+                ret = PSErrCode.OK;
             }
             else if (urlString.Contains("error_code"))
             {
@@ -250,13 +248,11 @@ namespace Evnevo.PrivateService
                         error_message = kv.Replace("error_message=", "");
                     }
                 }
-                string resultAccesKeyValue = string.Empty;
-                resultAccesKeyValue = StrErrJsonBegin + error_code + StrErrJsonCode +
+                JsonString = StrErrJsonBegin + error_code + StrErrJsonCode +
                     error_message + StrErrJsonEnd;
-                JsonString = resultAccesKeyValue;
-                result = PSErrCode.NGBadRequest;
+                ret = PSErrCode.NGBadRequest;
             }
-            return result;
+            return ret;
         }
 
         /// <summary>

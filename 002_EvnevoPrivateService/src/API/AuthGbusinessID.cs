@@ -65,8 +65,7 @@ namespace Evnevo.PrivateService.API
         Ret = frm.errCode;
 
         // 結果取得
-        string result = string.Empty;
-        result = frm.result;
+        string result = frm.result;
         frm.Dispose();
 
         if (!string.IsNullOrEmpty(result))
@@ -81,7 +80,7 @@ namespace Evnevo.PrivateService.API
           }
           else
           {
-            var ret = new PSRedirectInfo(result, out json);
+            new PSRedirectInfo(result, out json);
           }
         }
       }

@@ -190,7 +190,7 @@ namespace Evnevo.PrivateService.API
 				{
 					foreach (var key in values.Keys)
 					{
-						byte[] firstData = Encoding.UTF8.GetBytes(string.Format("{0}", String.Format(_FIELDTEMPLATE, key, values[key.ToString()])));
+						byte[] firstData = Encoding.UTF8.GetBytes(String.Format(_FIELDTEMPLATE, key, values[key.ToString()]));
 
 						postDataStream.Write(boundaryBytes, 0, boundaryBytes.Length);
 						postDataStream.Write(firstData, 0, firstData.Length);
@@ -204,7 +204,7 @@ namespace Evnevo.PrivateService.API
 						if (File.Exists(files[key.ToString()]))         // ファイル存在チェック
 						{
 							// 送信をする準備をする
-							byte[] firstData = Encoding.ASCII.GetBytes(string.Format("{0}", String.Format(_FILETEMPLATE, key, files[key.ToString()])));
+							byte[] firstData = Encoding.ASCII.GetBytes(String.Format(_FILETEMPLATE, key, files[key.ToString()]));
 
 							postDataStream.Write(boundaryBytes, 0, boundaryBytes.Length);
 							postDataStream.Write(firstData, 0, firstData.Length);

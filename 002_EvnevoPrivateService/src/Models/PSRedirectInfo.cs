@@ -26,7 +26,7 @@ namespace Evnevo.PrivateService.Models
 
             foreach (string pair in splitedResponse)
             {
-                PSError nullError = new PSError();
+                PSError error = new PSError();
                 // Values are not URL-decoded, and a pair whose value holds another '=' splits into
                 // more than two parts and is skipped.
                 string[] tempSplit = pair.Split('=');
@@ -54,9 +54,9 @@ namespace Evnevo.PrivateService.Models
                         // Each error_code becomes one entry with a fixed Japanese message;
                         // repeated codes give repeated entries.
                         case "error_code":
-                            nullError.code = tempSplit[1];
-                            nullError.message = "認証エラーが発生しました。";
-                            errorsList.Add(nullError);
+                            error.code = tempSplit[1];
+                            error.message = "認証エラーが発生しました。";
+                            errorsList.Add(error);
                             break;
                         case "error_message":
                             break;

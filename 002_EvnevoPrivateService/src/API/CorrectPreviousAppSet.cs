@@ -54,18 +54,18 @@ namespace Evnevo.PrivateService.API
         // アクセスキ取得
         string accessKey = PSAccessKeyManager.AccessKey;
         // リクエスト文字列
-        var nvc = new NameValueCollection();
+        var values = new NameValueCollection();
         // 電子証明書送信方式
-        var nvcfile = new NameValueCollection();
-        nvc.Add("oss_type", oss_type);
+        var files = new NameValueCollection();
+        values.Add("oss_type", oss_type);
         // oss送信方式
         if (PSAuthorizedTypeManager.authorizedType == AuthorizedType.cert)
         {
-          nvc.Add("id", Uri.EscapeDataString(Settings.id)); //uriで文字変換されてしまうのを防ぐ
-          nvc.Add("corporate_number", Uri.EscapeDataString(corporate_number));
+          values.Add("id", Uri.EscapeDataString(Settings.id)); //uriで文字変換されてしまうのを防ぐ
+          values.Add("corporate_number", Uri.EscapeDataString(corporate_number));
         }
         // ファイル調整
-        nvcfile.Add("application_zip", application_zip);
+        files.Add("application_zip", application_zip);
 
         // フラグを鳴らして電子証明書送信
         if(PSAuthorizedTypeManager.authorizedType == AuthorizedType.cert)
@@ -94,7 +94,7 @@ namespace Evnevo.PrivateService.API
           // ハッシュ値を２進数に変換
           base64Signature = Convert.ToBase64String(storage);
           File.WriteAllText(Settings.filepathSignature, base64Signature); // ファイル書き込み
-          nvcfile.Add("signature", Settings.filepathSignature); // ファイルパス
+          files.Add("signature", Settings.filepathSignature); // ファイルパス
           // 証明書環境変数読み取り
           var bytecert = Encoding.ASCII.GetBytes(certificate);
           // 証明書を２進数に変換
@@ -102,12 +102,12 @@ namespace Evnevo.PrivateService.API
           // ファイル書き込み
           File.WriteAllText(Settings.filepathCertificate, base64Cert);
           // ファイルパス
-          nvcfile.Add("certificate", Settings.filepathCertificate);
+          files.Add("certificate", Settings.filepathCertificate);
         }
 
         // サーバへのPOST開始
         string response = string.Empty;
-        retcd = Post(string.Empty, HeadKey, accessKey, nvc, out response, out errLogMsg,nvcfile);
+        retcd = Post(string.Empty, HeadKey, accessKey, values, out response, out errLogMsg,files);
         if (!string.IsNullOrEmpty(response))
         {
           json = SetCorrectPreviousAppSetInfo(retcd, response);

@@ -101,14 +101,14 @@ namespace Evnevo.PrivateService.API
 			try
 			{
 				string headValue = PSAccessKeyManager.AccessKey;
-				NameValueCollection dic = new NameValueCollection();
-				NameValueCollection dic2 = new NameValueCollection();
-				dic.Add("oss_type", oss_type);
+				NameValueCollection values = new NameValueCollection();
+				NameValueCollection files = new NameValueCollection();
+				values.Add("oss_type", oss_type);
 				if (PSAuthorizedTypeManager.authorizedType == AuthorizedType.cert) {
-					dic.Add("id", Uri.EscapeDataString(Settings.id));
-					dic.Add("corporate_number", Uri.EscapeDataString(corporate_number));
+					values.Add("id", Uri.EscapeDataString(Settings.id));
+					values.Add("corporate_number", Uri.EscapeDataString(corporate_number));
 				}
-				dic2.Add("application_zip",application_zip);
+				files.Add("application_zip",application_zip);
 				if (PSAuthorizedTypeManager.authorizedType == AuthorizedType.cert) {
 					// DIgest生成
 					string DIgest_base64 = "";
@@ -124,17 +124,17 @@ namespace Evnevo.PrivateService.API
 					byte[] encBytes = rsa.Encrypt(tarBytes, false);
 					DIgest_base64 = Convert.ToBase64String(encBytes);
 					File.WriteAllText(Settings.filepathSignature, DIgest_base64);
-					dic2.Add("signature", Settings.filepathSignature);
+					files.Add("signature", Settings.filepathSignature);
 					byte[] certBytes = Encoding.ASCII.GetBytes(certificate);
 					string wkCert = Convert.ToBase64String(certBytes);
 					File.WriteAllText(Settings.filepathCertificate, wkCert);
 					
-					dic2.Add("certificate", Settings.filepathCertificate);
+					files.Add("certificate", Settings.filepathCertificate);
 				}
 				remarks = Uri.EscapeDataString(remarks);
-				dic.Add("remarks", remarks);
+				values.Add("remarks", remarks);
 				string response = string.Empty;
-				eResCode = Post(string.Empty, this.HeadKey, headValue, dic, out response, out errLogMsg, dic2);
+				eResCode = Post(string.Empty, this.HeadKey, headValue, values, out response, out errLogMsg, files);
 				if (!string.IsNullOrEmpty(response))
 				{
 					json = SetSubmitApplicationSetInfo(eResCode, response);

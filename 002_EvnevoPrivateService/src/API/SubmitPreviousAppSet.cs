@@ -34,16 +34,16 @@ namespace Evnevo.PrivateService.API
             try
             {
                 string reqHeadVal = PSAccessKeyManager.AccessKey;
-                NameValueCollection nvc = new NameValueCollection();
-                NameValueCollection conStr = new NameValueCollection();
-                nvc.Add("oss_type", oss_type);
+                NameValueCollection values = new NameValueCollection();
+                NameValueCollection files = new NameValueCollection();
+                values.Add("oss_type", oss_type);
                 if (PSAuthorizedTypeManager.authorizedType == AuthorizedType.cert)
                 {
-                    nvc.Add("id", System.Uri.EscapeDataString(Settings.id));
-                    nvc.Add("corporate_number", System.Uri.EscapeDataString(corporate_number));
+                    values.Add("id", System.Uri.EscapeDataString(Settings.id));
+                    values.Add("corporate_number", System.Uri.EscapeDataString(corporate_number));
                 }
 
-                conStr.Add("application_zip", application_zip);
+                files.Add("application_zip", application_zip);
 
                 if (PSAuthorizedTypeManager.authorizedType == AuthorizedType.cert)
                 {
@@ -69,23 +69,23 @@ namespace Evnevo.PrivateService.API
                     // テキスト署名文字列
                     signature = System.Convert.ToBase64String(sig);
                     System.IO.File.WriteAllText(Settings.filepathSignature, signature);
-                    conStr.Add("signature", Settings.filepathSignature);
+                    files.Add("signature", Settings.filepathSignature);
 
                     // テキスト証明書情報
                     // 証明書情報もBase64エンコード
                     byte[] encodedBytes = Encoding.ASCII.GetBytes(certificate);
                     string base64cer = System.Convert.ToBase64String(encodedBytes);
                     System.IO.File.WriteAllText(Settings.filepathCertificate, base64cer);
-                    conStr.Add("certificate", Settings.filepathCertificate);
+                    files.Add("certificate", Settings.filepathCertificate);
                 }
 
                 // 改行
                 remarks = System.Uri.EscapeDataString(remarks);
-                nvc.Add("remarks", remarks);
+                values.Add("remarks", remarks);
 
                 string response = string.Empty;
 
-                ret = Post(string.Empty, HeadKey, reqHeadVal, nvc, out response, out errLogMsg, conStr);
+                ret = Post(string.Empty, HeadKey, reqHeadVal, values, out response, out errLogMsg, files);
 
                 // 取得できなくてもとりあえずJSON解析へ
                 if (!string.IsNullOrEmpty(response))
